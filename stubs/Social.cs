@@ -1,0 +1,33 @@
+// Stand-in for Unity's social API (UnityEngine.Social and UnityEngine.SocialPlatforms): every call goes
+// to the active platform, which the Play Games stand-in becomes when activated. Not the engine.
+using System;
+using UnityEngine.SocialPlatforms;
+
+namespace UnityEngine
+{
+    public static class Social
+    {
+        public static ISocialPlatform Active { get; set; }
+
+        public static ILocalUser localUser { get { return Active.localUser; } }
+
+        public static void ReportScore(long score, string board, Action<bool> callback) { Active.ReportScore(score, board, callback); }
+    }
+}
+
+namespace UnityEngine.SocialPlatforms
+{
+    public interface ISocialPlatform
+    {
+        ILocalUser localUser { get; }
+
+        void ReportScore(long score, string board, Action<bool> callback);
+    }
+
+    public interface ILocalUser
+    {
+        bool authenticated { get; }
+
+        void Authenticate(Action<bool> callback);
+    }
+}
