@@ -152,6 +152,17 @@ public static class Juego
         Motor.Fotograma();
     }
 
+    /// <summary>Solves world rounds, each followed by the next button, as a player does.</summary>
+    public static void Ganar(int rondas)
+    {
+        for (int i = 0; i < rondas; i++)
+        {
+            Resolver(ronda);
+            Tocar(ronda.sigLet);
+            Motor.Fotograma();
+        }
+    }
+
     /// <summary>Taps every filled slot, giving its letter back.</summary>
     public static void Vaciar(Tablero t)
     {
@@ -196,7 +207,7 @@ public static class Juego
     }
 
     /// <summary>Every scene the tests use, each built as the inspector would wire it.</summary>
-    static void Registrar()
+    public static void Registrar()
     {
         Motor.RegistrarEscena("ElegirIdioma", () =>
         {

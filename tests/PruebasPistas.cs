@@ -7,17 +7,6 @@ public class PruebasPistas : Prueba
 {
     static readonly Color Verde = new Color(0, 1, 0);
 
-    /// <summary>Solves rounds of a generation through the next button until a new round shows.</summary>
-    static void GanarRondas(int cuantas)
-    {
-        for (int i = 0; i < cuantas; i++)
-        {
-            Juego.Resolver(Juego.ronda);
-            Juego.Tocar(Juego.ronda.sigLet);
-            Motor.Fotograma();
-        }
-    }
-
     static void Apagado(GameObject boton)
     {
         Assert.Equal(0.3f, boton.GetComponent<SpriteRenderer>().color.a);
@@ -58,7 +47,7 @@ public class PruebasPistas : Prueba
         Assert.Equal("", Juego.ronda.Escrito);
         Assert.Equal(1f, Juego.ronda.pistaLetra.GetComponent<SpriteRenderer>().color.a);
 
-        GanarRondas(1);
+        Juego.Ganar(1);
         string nombre = Juego.ronda.Nombre;
         int indice = ComprarLetra(Juego.ronda, Juego.ronda.pistaLetra, "pistaLetra{0}Gen", gen);
         Assert.Equal(2, EstadoJuego.estadoJuego.oDatos.puntos);
@@ -86,7 +75,7 @@ public class PruebasPistas : Prueba
         Assert.Equal(-1, Datos.Dato<int>("pistaLetra{0}Gen2", gen));
         Assert.Equal("", Juego.ronda.Escrito);
 
-        GanarRondas(2);
+        Juego.Ganar(2);
         int primera = ComprarLetra(Juego.ronda, Juego.ronda.pistaLetra, "pistaLetra{0}Gen", gen);
         int segunda = ComprarLetra(Juego.ronda, Juego.ronda.pistaLetra2, "pistaLetra{0}Gen2", gen);
         Assert.NotEqual(primera, segunda);
@@ -112,7 +101,7 @@ public class PruebasPistas : Prueba
         Assert.Equal(-1, Datos.Dato<int>("pista{0}GenTipo", gen));
         Assert.Null(Juego.ronda.tipo1.GetComponent<SpriteRenderer>().sprite);
 
-        GanarRondas(1);
+        Juego.Ganar(1);
         pokemon p = Juego.Catalogo(gen)[Datos.Activo(gen)];
         Juego.Tocar(Juego.ronda.pistaTipo);
         Assert.Equal(0, EstadoJuego.estadoJuego.oDatos.puntos);
