@@ -163,6 +163,29 @@ public static class Juego
         }
     }
 
+    /// <summary>One slot per letter of the name, and the 16 tiles hold all its letters.</summary>
+    public static void TableroDelNombre(Tablero t)
+    {
+        string nombre = t.Nombre;
+        Assert.Equal(nombre.Length, t.Huecos.Count);
+        List<string> fichas = t.Letras;
+        Assert.Equal(16, fichas.Count);
+        for (int i = 0; i < nombre.Length; i++) Assert.True(fichas.Remove(Mayuscula(nombre, i)));
+    }
+
+    /// <summary>After a wrong board: green where right once 70 % of the slots are, red elsewhere.</summary>
+    public static void ColoresDelFallo(Tablero t)
+    {
+        string nombre = t.Nombre;
+        List<GameObject> huecos = t.Huecos;
+        int bien = Enumerable.Range(0, nombre.Length).Count(i => Letra(huecos[i]) == Mayuscula(nombre, i));
+        for (int i = 0; i < nombre.Length; i++)
+        {
+            bool verde = Letra(huecos[i]) == Mayuscula(nombre, i) && (float)bien / nombre.Length >= 0.7f;
+            Assert.Equal(verde ? new Color(0, 1, 0) : new Color(1, 0, 0), huecos[i].transform.Find("Letra").GetComponent<TextMesh>().color);
+        }
+    }
+
     /// <summary>Taps every filled slot, giving its letter back.</summary>
     public static void Vaciar(Tablero t)
     {

@@ -80,9 +80,7 @@ public class PruebasMenus : Prueba
         Ronda r = Juego.ronda;
         string nombre = r.Nombre;
         Assert.NotEqual(r.fondo.GetComponent<SpriteRenderer>().sprite.name, nombre);
-        Assert.Equal(nombre.Length, r.Huecos.Count);
-        List<string> fichas = r.Letras;
-        for (int i = 0; i < nombre.Length; i++) Assert.True(fichas.Remove(Juego.Mayuscula(nombre, i)));
+        Juego.TableroDelNombre(r);
         Juego.Resolver(r);
         Assert.True(Datos.LoTengo(1, Datos.Activo(1)));
 

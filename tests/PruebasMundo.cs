@@ -8,8 +8,6 @@ public class PruebasMundo : Prueba
 {
     static List<string> Ordenadas(IEnumerable<string> letras) { return letras.OrderBy(l => l).ToList(); }
 
-    static Color Verde = new Color(0, 1, 0), Rojo = new Color(1, 0, 0);
-
     [Theory]
     [InlineData(1)] [InlineData(2)] [InlineData(3)] [InlineData(4)] [InlineData(5)] [InlineData(6)] [InlineData(7)]
     public void UnaRondaSeGanaTrasUnTableroFallido(int gen)
@@ -21,22 +19,14 @@ public class PruebasMundo : Prueba
         string imagen = r.fondo.GetComponent<SpriteRenderer>().sprite.name;
         Assert.Equal(EN.en.dameNombre(imagen, '_'), nombre);
         Assert.Equal(Juego.Catalogo(gen)[Datos.Activo(gen)].nombre, EN.en.dameNombreIngles(imagen, '_'));
-        Assert.Equal(nombre.Length, r.Huecos.Count);
-        List<string> fichas = r.Letras;
-        for (int i = 0; i < nombre.Length; i++) Assert.True(fichas.Remove(Juego.Mayuscula(nombre, i)));
+        Juego.TableroDelNombre(r);
 
         Juego.LlenarMal(r);
         Assert.Equal(1, Datos.Dato<int>("intentos{0}Gen", gen));
         Assert.Equal("1", r.intentos.text);
         Assert.Equal("3", r.recompensa.text);
         Assert.Contains("fallo", Motor.Sonidos);
-        List<GameObject> huecos = r.Huecos;
-        int bien = Enumerable.Range(0, nombre.Length).Count(i => Juego.Letra(huecos[i]) == Juego.Mayuscula(nombre, i));
-        for (int i = 0; i < nombre.Length; i++)
-        {
-            bool verde = Juego.Letra(huecos[i]) == Juego.Mayuscula(nombre, i) && (float)bien / nombre.Length >= 0.7f;
-            Assert.Equal(verde ? Verde : Rojo, huecos[i].transform.Find("Letra").GetComponent<TextMesh>().color);
-        }
+        Juego.ColoresDelFallo(r);
         Assert.False(r.sigLet.GetComponent<Collider2D>().enabled);
 
         Juego.Vaciar(r);

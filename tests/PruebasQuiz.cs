@@ -65,19 +65,12 @@ public class PruebasQuiz : Prueba
         string nombre = t.Nombre;
         Assert.Equal(EN.en.dameNombre(Lista(gen)[0].nombre, '_'), nombre);
         Assert.Equal(nombre, EN.en.dameNombre(t.fondo.GetComponent<SpriteRenderer>().sprite.name, '_'));
-        Assert.Equal(nombre.Length, t.Huecos.Count);
-        List<string> fichas = t.Letras;
-        for (int i = 0; i < nombre.Length; i++) Assert.True(fichas.Remove(Juego.Mayuscula(nombre, i)));
+        Juego.TableroDelNombre(t);
 
         Juego.LlenarMal(t);
         Assert.Contains("fallo", Motor.Sonidos);
         Assert.False(Lista(gen)[0].acertado);
-        int bien = Enumerable.Range(0, nombre.Length).Count(i => Juego.Letra(t.Huecos[i]) == Juego.Mayuscula(nombre, i));
-        for (int i = 0; i < nombre.Length; i++)
-        {
-            bool verde = Juego.Letra(t.Huecos[i]) == Juego.Mayuscula(nombre, i) && (float)bien / nombre.Length >= 0.7f;
-            Assert.Equal(verde ? new Color(0, 1, 0) : new Color(1, 0, 0), t.Huecos[i].transform.Find("Letra").GetComponent<TextMesh>().color);
-        }
+        Juego.ColoresDelFallo(t);
         Juego.Vaciar(t);
         Juego.Resolver(t);
         Assert.True(Lista(gen)[0].acertado);
