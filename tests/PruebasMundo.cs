@@ -20,6 +20,7 @@ public class PruebasMundo : Prueba
         Assert.Equal(EN.en.dameNombre(imagen, '_'), nombre);
         Assert.Equal(Juego.Catalogo(gen)[Datos.Activo(gen)].nombre, EN.en.dameNombreIngles(imagen, '_'));
         Juego.TableroDelNombre(r);
+        List<string> alEmpezar = Ordenadas(r.Letras);
 
         Juego.LlenarMal(r);
         Assert.Equal(1, Datos.Dato<int>("intentos{0}Gen", gen));
@@ -31,7 +32,7 @@ public class PruebasMundo : Prueba
 
         Juego.Vaciar(r);
         Assert.Equal("", r.Escrito);
-        Assert.Equal(Ordenadas(r.Letras), Ordenadas(Juego.ronda.Letras));
+        Assert.Equal(alEmpezar, Ordenadas(r.Letras));
         Assert.All(r.Huecos, h => Assert.Equal(new Color(1, 1, 1), h.transform.Find("Letra").GetComponent<TextMesh>().color));
 
         Juego.Resolver(r);
