@@ -17,7 +17,7 @@ namespace UnityEngine
         static readonly Dictionary<string, Action> escenas = new Dictionary<string, Action>();
         static readonly List<string> cargasPedidas = new List<string>();
         static readonly List<AsyncOperation> cargasAsincronas = new List<AsyncOperation>();
-        static readonly List<(MonoBehaviour quien, string metodo, float resta)> invocaciones = new List<(MonoBehaviour, string, float)>();
+        static readonly List<Invocacion> invocaciones = new List<Invocacion>();
         static readonly List<(MonoBehaviour quien, IEnumerator rutina)> corrutinas = new List<(MonoBehaviour, IEnumerator)>();
 
         /// <summary>The active scene's name.</summary>
@@ -76,14 +76,10 @@ namespace UnityEngine
                 if (Vive(m)) Enviar(m, "Update");
             foreach (var c in corrutinas.ToList())
                 if (!Vive(c.quien) || !Paso(c.quien, c.rutina)) corrutinas.Remove(c);
-            for (int i = 0; i < invocaciones.Count; i++)
+            foreach (Invocacion inv in invocaciones.ToList())
             {
-                var inv = invocaciones[i];
                 inv.resta -= deltaTime;
-                invocaciones[i] = inv;
-            }
-            foreach (var inv in invocaciones.Where(v => v.resta <= 0).ToList())
-            {
+                if (inv.resta > 0) continue;
                 invocaciones.Remove(inv);
                 if (Vive(inv.quien)) Enviar(inv.quien, inv.metodo);
             }
@@ -142,7 +138,17 @@ namespace UnityEngine
             if (escenas.TryGetValue(escena, out construir)) construir();
         }
 
-        internal static void Programar(MonoBehaviour quien, string metodo, float tiempo) { invocaciones.Add((quien, metodo, tiempo)); }
+        class Invocacion
+        {
+            public MonoBehaviour quien;
+            public string metodo;
+            public float resta;
+        }
+
+        internal static void Programar(MonoBehaviour quien, string metodo, float tiempo)
+        {
+            invocaciones.Add(new Invocacion { quien = quien, metodo = metodo, resta = tiempo });
+        }
 
         internal static Coroutine Corrutina(MonoBehaviour quien, IEnumerator rutina)
         {
