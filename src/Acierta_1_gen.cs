@@ -531,15 +531,6 @@ public class Acierta_1_gen : MonoBehaviour {
 				// setRecompensa ensures this.
 				EstadoJuego.estadoJuego.oDatos.puntos+=int.Parse(recompensa.text);
 
-				// The leaderboard score is the total of medals across all seven sets.
-				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen
-				+ EstadoJuego.estadoJuego.oDatos.medalla2Gen
-				+ EstadoJuego.estadoJuego.oDatos.medalla3Gen
-				+ EstadoJuego.estadoJuego.oDatos.medalla4Gen
-				+ EstadoJuego.estadoJuego.oDatos.medalla5Gen
-				+ EstadoJuego.estadoJuego.oDatos.medalla6Gen
-				+ EstadoJuego.estadoJuego.oDatos.medalla7Gen,"LEADERBOARD_ID", (bool success) => {
-				});
 
 				EstadoJuego.estadoJuego.oDatos.intentos1Gen = 0;
 				EstadoJuego.estadoJuego.guarda ();
@@ -571,6 +562,15 @@ public class Acierta_1_gen : MonoBehaviour {
 					go.Add (playSound2);
 					medallaAscender.SetTrigger ("Ganar");
 				}
+				// The leaderboard score is the total of medals across all seven sets.
+				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen
+				+ EstadoJuego.estadoJuego.oDatos.medalla2Gen
+				+ EstadoJuego.estadoJuego.oDatos.medalla3Gen
+				+ EstadoJuego.estadoJuego.oDatos.medalla4Gen
+				+ EstadoJuego.estadoJuego.oDatos.medalla5Gen
+				+ EstadoJuego.estadoJuego.oDatos.medalla6Gen
+				+ EstadoJuego.estadoJuego.oDatos.medalla7Gen,"LEADERBOARD_ID", (bool success) => {
+				});
 
 				EstadoJuego.estadoJuego.oDatos.pista1GenTipo = -1;
 				EstadoJuego.estadoJuego.oDatos.tipo1Gen1=0;

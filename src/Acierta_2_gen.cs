@@ -333,11 +333,6 @@ public class Acierta_2_gen:MonoBehaviour{
 				go.Add(sonido);
 				// The coin reward is read back from the on-screen text set by setRecompensa.
 				EstadoJuego.estadoJuego.oDatos.puntos+=int.Parse(recompensa.text);
-				// The leaderboard score is the total medal count across all seven generations.
-				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+EstadoJuego.estadoJuego.oDatos.medalla3Gen+
-					EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+
-					EstadoJuego.estadoJuego.oDatos.medalla7Gen,"LEADERBOARD_ID_PLACEHOLDER",(bool success) => {
-					});
 				EstadoJuego.estadoJuego.oDatos.intentos2Gen=0;
 				EstadoJuego.estadoJuego.guarda();
 				sig.GetComponent<TextMesh>().color=new Color(0,0,0);
@@ -366,6 +361,11 @@ public class Acierta_2_gen:MonoBehaviour{
 					go.Add(sonido);
 					medallaAscender.SetTrigger("Ganar");
 				}
+				// The leaderboard score is the total medal count across all seven generations.
+				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+EstadoJuego.estadoJuego.oDatos.medalla3Gen+
+					EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+
+					EstadoJuego.estadoJuego.oDatos.medalla7Gen,"LEADERBOARD_ID_PLACEHOLDER",(bool success) => {
+					});
 				EstadoJuego.estadoJuego.oDatos.pista2GenTipo=-1;
 				EstadoJuego.estadoJuego.oDatos.tipo2Gen1=0;
 				EstadoJuego.estadoJuego.oDatos.tipo2Gen2=0;

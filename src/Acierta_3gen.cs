@@ -344,7 +344,6 @@ public class Acierta_3gen: MonoBehaviour {
 				// Reward is read back from the label set by setRecompensa, so that label must stay
 				// a plain integer.
 				EstadoJuego.estadoJuego.oDatos.puntos+=int.Parse(recompensa.text);//Aumentar dinero
-				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+EstadoJuego.estadoJuego.oDatos.medalla3Gen+EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+EstadoJuego.estadoJuego.oDatos.medalla7Gen,"LEADERBOARD_ID", (bool success) => {});
 				EstadoJuego.estadoJuego.oDatos.intentos3Gen=0;
 				EstadoJuego.estadoJuego.guarda();
 				sig.GetComponent<TextMesh>().color=new Color(0,0,0);
@@ -378,6 +377,7 @@ public class Acierta_3gen: MonoBehaviour {
 					medallaAscender.SetTrigger("Ganar");
 
 				}
+				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+EstadoJuego.estadoJuego.oDatos.medalla3Gen+EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+EstadoJuego.estadoJuego.oDatos.medalla7Gen,"LEADERBOARD_ID", (bool success) => {});
 				EstadoJuego.estadoJuego.oDatos.pista3GenTipo=-1;
 				EstadoJuego.estadoJuego.oDatos.tipo3Gen1=0;
 				EstadoJuego.estadoJuego.oDatos.tipo3Gen2=0;

@@ -54,7 +54,7 @@ public class EN : MonoBehaviour
         if (File.Exists(this.rutaArchivo))
         {
             BinaryFormatter bf = new BinaryFormatter();
-            FileStream FSvista = File.Open(this.rutaArchivo, FileMode.Open);
+            using FileStream FSvista = File.Open(this.rutaArchivo, FileMode.Open);
             DatosIdioma data = (DatosIdioma)bf.Deserialize(FSvista);
             iDatos = data;
             FSvista.Close();
@@ -74,7 +74,7 @@ public class EN : MonoBehaviour
         if (File.Exists(this.rutaArchivo2))
         {
             BinaryFormatter bf = new BinaryFormatter();
-            FileStream FSvista = File.Open(this.rutaArchivo2, FileMode.Open);
+            using FileStream FSvista = File.Open(this.rutaArchivo2, FileMode.Open);
             DatosValora data = (DatosValora)bf.Deserialize(FSvista);
             iDatos2 = data;
             FSvista.Close();

@@ -60,7 +60,7 @@ public class EstadoJuego : MonoBehaviour
         if (File.Exists(this.rutaArchivo))
         {
             BinaryFormatter bf = new BinaryFormatter();
-            FileStream FSvista = File.Open(this.rutaArchivo, FileMode.Open);
+            using FileStream FSvista = File.Open(this.rutaArchivo, FileMode.Open);
             oDatos = (DatosAguardar)bf.Deserialize(FSvista);
             FSvista.Close();
         }

@@ -163,9 +163,8 @@ public class PistaLetra : MonoBehaviour {
 			// The loop redraws while the index matches this generation's second letter hint, so
 			// the two hints reveal different letters.
 			while (random2 == damePistaLetra2 ()) {
-				// The upper bound is exclusive, so redraws never pick the last index. For a
-				// 5-letter name redraws fall in 0 to 3.
-				random2 = random.Next (0, pokemon.Length - 1);
+				// Redraws come from the whole name, like the first draw.
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}
@@ -176,7 +175,7 @@ public class PistaLetra : MonoBehaviour {
 			// Cogemos pista aleatoria
 			int random2 = random.Next (0, pokemon.Length);
 			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length - 1);
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}
@@ -186,7 +185,7 @@ public class PistaLetra : MonoBehaviour {
 			// Cogemos pista aleatoria
 			int random2 = random.Next (0, pokemon.Length);
 			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length - 1);
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}
@@ -196,7 +195,7 @@ public class PistaLetra : MonoBehaviour {
 			// Cogemos pista aleatoria
 			int random2 = random.Next (0, pokemon.Length);
 			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length - 1);
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}
@@ -206,7 +205,7 @@ public class PistaLetra : MonoBehaviour {
 			// Cogemos pista aleatoria
 			int random2 = random.Next (0, pokemon.Length);
 			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length - 1);
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}
@@ -216,7 +215,7 @@ public class PistaLetra : MonoBehaviour {
 			// Cogemos pista aleatoria
 			int random2 = random.Next (0, pokemon.Length);
 			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length - 1);
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}
@@ -226,7 +225,7 @@ public class PistaLetra : MonoBehaviour {
 			// Cogemos pista aleatoria
 			int random2 = random.Next (0, pokemon.Length);
 			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length - 1);
+				random2 = random.Next (0, pokemon.Length);
 			}
 			return random2;
 		}

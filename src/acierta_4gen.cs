@@ -564,10 +564,6 @@ public class acierta_4gen : MonoBehaviour {
 				}
 				go.Add (a);
 				EstadoJuego.estadoJuego.oDatos.puntos += (int.Parse (recompensa.text));
-				// The leaderboard score is the total medals across all seven sets, not the coins.
-				Social.ReportScore((long)(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+
-					EstadoJuego.estadoJuego.oDatos.medalla3Gen+EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+
-					EstadoJuego.estadoJuego.oDatos.medalla7Gen), "LEADERBOARD_ID_PLACEHOLDER", (bool success) => {});
 				EstadoJuego.estadoJuego.oDatos.intentos4Gen = 0;
 				EstadoJuego.estadoJuego.guarda ();	
 				sig.GetComponent<TextMesh> ().color = new Color (0, 0, 0);
@@ -598,6 +594,10 @@ public class acierta_4gen : MonoBehaviour {
 					go.Add (b);
 					medallaAscender.SetTrigger ("Ganar");
 				}
+				// The leaderboard score is the total medals across all seven sets, not the coins.
+				Social.ReportScore((long)(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+
+					EstadoJuego.estadoJuego.oDatos.medalla3Gen+EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+
+					EstadoJuego.estadoJuego.oDatos.medalla7Gen), "LEADERBOARD_ID_PLACEHOLDER", (bool success) => {});
 				//Reseteo pistas
 				EstadoJuego.estadoJuego.oDatos.pista4GenTipo = -1;
 				EstadoJuego.estadoJuego.oDatos.tipo4Gen1 = 0;

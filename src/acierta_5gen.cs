@@ -427,9 +427,6 @@ public class acierta_5gen : MonoBehaviour
 				go.Add(gameObject);
 				// The reward is read back from the label that setRecompensa filled.
 				EstadoJuego.estadoJuego.oDatos.puntos += int.Parse(recompensa.text);
-				Social.ReportScore((int)(EstadoJuego.estadoJuego.oDatos.medalla1Gen + EstadoJuego.estadoJuego.oDatos.medalla2Gen + EstadoJuego.estadoJuego.oDatos.medalla3Gen + EstadoJuego.estadoJuego.oDatos.medalla4Gen + EstadoJuego.estadoJuego.oDatos.medalla5Gen + EstadoJuego.estadoJuego.oDatos.medalla6Gen + EstadoJuego.estadoJuego.oDatos.medalla7Gen), "LEADERBOARD_ID", delegate
-				{
-				});
 				EstadoJuego.estadoJuego.oDatos.intentos5Gen = 0;
 				EstadoJuego.estadoJuego.guarda();
 				sig.GetComponent<TextMesh>().color = new Color(0f, 0f, 0f);
@@ -463,6 +460,9 @@ public class acierta_5gen : MonoBehaviour
 					go.Add(gameObject2);
 					medallaAscender.SetTrigger("Ganar");
 				}
+				Social.ReportScore((int)(EstadoJuego.estadoJuego.oDatos.medalla1Gen + EstadoJuego.estadoJuego.oDatos.medalla2Gen + EstadoJuego.estadoJuego.oDatos.medalla3Gen + EstadoJuego.estadoJuego.oDatos.medalla4Gen + EstadoJuego.estadoJuego.oDatos.medalla5Gen + EstadoJuego.estadoJuego.oDatos.medalla6Gen + EstadoJuego.estadoJuego.oDatos.medalla7Gen), "LEADERBOARD_ID", delegate
+				{
+				});
 				EstadoJuego.estadoJuego.oDatos.pista5GenTipo = -1;
 				EstadoJuego.estadoJuego.oDatos.tipo5Gen1 = 0;
 				EstadoJuego.estadoJuego.oDatos.tipo5Gen2 = 0;

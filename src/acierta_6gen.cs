@@ -455,17 +455,6 @@ public class acierta_6gen : MonoBehaviour
 
 
 
-                // The leaderboard score is the total of medals over all seven collections.
-                Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen + 
-                    EstadoJuego.estadoJuego.oDatos.medalla2Gen + 
-                    EstadoJuego.estadoJuego.oDatos.medalla3Gen + 
-                    EstadoJuego.estadoJuego.oDatos.medalla4Gen +
-                    EstadoJuego.estadoJuego.oDatos.medalla5Gen + 
-                    EstadoJuego.estadoJuego.oDatos.medalla6Gen + 
-                    EstadoJuego.estadoJuego.oDatos.medalla7Gen,
-                    "LEADERBOARD_ID", (bool success) =>
-                {
-                });
                 /* Completamos esto de lo que ha acertado en los intentos */
                 EstadoJuego.estadoJuego.oDatos.intentos6Gen = 0;
                 EstadoJuego.estadoJuego.guarda();
@@ -501,6 +490,17 @@ public class acierta_6gen : MonoBehaviour
                     go.Add(obj2);
                     medallaAscender.SetTrigger("Ganar");
                 }
+                // The leaderboard score is the total of medals over all seven collections.
+                Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen + 
+                    EstadoJuego.estadoJuego.oDatos.medalla2Gen + 
+                    EstadoJuego.estadoJuego.oDatos.medalla3Gen + 
+                    EstadoJuego.estadoJuego.oDatos.medalla4Gen +
+                    EstadoJuego.estadoJuego.oDatos.medalla5Gen + 
+                    EstadoJuego.estadoJuego.oDatos.medalla6Gen + 
+                    EstadoJuego.estadoJuego.oDatos.medalla7Gen,
+                    "LEADERBOARD_ID", (bool success) =>
+                {
+                });
                 /*Quitamos los chulás */
                 EstadoJuego.estadoJuego.oDatos.pista6GenTipo = -1;
                 EstadoJuego.estadoJuego.oDatos.tipo6Gen1 = 0;

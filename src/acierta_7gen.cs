@@ -372,8 +372,6 @@ public class acierta_7gen : MonoBehaviour {
 				// or more.
 				EstadoJuego.estadoJuego.oDatos.puntos += int.Parse(recompensa.text);
 
-				// The score sent is the sum of all seven medal counts.
-				Social.ReportScore (EstadoJuego.estadoJuego.oDatos.medalla1Gen + EstadoJuego.estadoJuego.oDatos.medalla2Gen + EstadoJuego.estadoJuego.oDatos.medalla3Gen + EstadoJuego.estadoJuego.oDatos.medalla4Gen + EstadoJuego.estadoJuego.oDatos.medalla5Gen + EstadoJuego.estadoJuego.oDatos.medalla6Gen + EstadoJuego.estadoJuego.oDatos.medalla7Gen, "LEADERBOARD_ID_PLACEHOLDER_1", (bool success) => {});
 
 				EstadoJuego.estadoJuego.oDatos.intentos7Gen = 0;
 				EstadoJuego.estadoJuego.guarda ();
@@ -411,6 +409,8 @@ public class acierta_7gen : MonoBehaviour {
 
 
 				}
+				// The score sent is the sum of all seven medal counts.
+				Social.ReportScore (EstadoJuego.estadoJuego.oDatos.medalla1Gen + EstadoJuego.estadoJuego.oDatos.medalla2Gen + EstadoJuego.estadoJuego.oDatos.medalla3Gen + EstadoJuego.estadoJuego.oDatos.medalla4Gen + EstadoJuego.estadoJuego.oDatos.medalla5Gen + EstadoJuego.estadoJuego.oDatos.medalla6Gen + EstadoJuego.estadoJuego.oDatos.medalla7Gen, "LEADERBOARD_ID_PLACEHOLDER_1", (bool success) => {});
 
 
 				EstadoJuego.estadoJuego.oDatos.pista7GenTipo = -1;

@@ -167,7 +167,7 @@ public class baseDatosItens  {
 		PokemonExistntes1Gen.Add(new pokemon("Weepinbell", 10, 14));
 		PokemonExistntes1Gen.Add(new pokemon("Weezing", 14, 0));
 		PokemonExistntes1Gen.Add(new pokemon("Wigglytuff", 13, 5));
-		PokemonExistntes1Gen.Add(new pokemon("Zapdos", 7, 8));
+		PokemonExistntes1Gen.Add(new pokemon("Zapdos", 4, 8));
 		PokemonExistntes1Gen.Add(new pokemon("Zubat", 14, 8));
 
 		// This list's positions count from 0 on their own and do not continue from the previous
@@ -356,7 +356,7 @@ public class baseDatosItens  {
 		PokemonExistntes3Gen.Add(new pokemon("Ninjask", 1, 8));
 		PokemonExistntes3Gen.Add(new pokemon("Nosepass", 16, 0));
 		PokemonExistntes3Gen.Add(new pokemon("Numel", 7, 11));
-		PokemonExistntes3Gen.Add(new pokemon("Nuzleaf", 10, 6));
+		PokemonExistntes3Gen.Add(new pokemon("Nuzleaf", 10, 2));
 		PokemonExistntes3Gen.Add(new pokemon("Pelipper", 18, 8));
 		PokemonExistntes3Gen.Add(new pokemon("Plusle", 4, 0));
 		PokemonExistntes3Gen.Add(new pokemon("Poochyena", 2, 0));
@@ -429,7 +429,7 @@ public class baseDatosItens  {
 		PokemonExistntes4Gen.Add(new pokemon("Buneary", 13, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Burmy", 1, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Carnivine", 10, 0));
-		PokemonExistntes4Gen.Add(new pokemon("Chatot", 13, 18));
+		PokemonExistntes4Gen.Add(new pokemon("Chatot", 13, 8));
 		PokemonExistntes4Gen.Add(new pokemon("Cherrim", 10, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Cherubi", 10, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Chimchar", 7, 0));
@@ -439,7 +439,7 @@ public class baseDatosItens  {
 		PokemonExistntes4Gen.Add(new pokemon("Cresselia", 15, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Croagunk", 14, 6));
 		PokemonExistntes4Gen.Add(new pokemon("Darkrai", 2, 0));
-		PokemonExistntes4Gen.Add(new pokemon("Dialga", 17, 9));
+		PokemonExistntes4Gen.Add(new pokemon("Dialga", 17, 3));
 		PokemonExistntes4Gen.Add(new pokemon("Drapion", 14, 2));
 		PokemonExistntes4Gen.Add(new pokemon("Drifblim", 9, 8));
 		PokemonExistntes4Gen.Add(new pokemon("Drifloon", 9, 8));
@@ -476,7 +476,7 @@ public class baseDatosItens  {
 		PokemonExistntes4Gen.Add(new pokemon("Luxray", 4, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Magmortar", 7, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Magnezone", 4, 17));
-		PokemonExistntes4Gen.Add(new pokemon("Mamoswine", 14, 11));
+		PokemonExistntes4Gen.Add(new pokemon("Mamoswine", 12, 11));
 		PokemonExistntes4Gen.Add(new pokemon("Manaphy", 18, 0));
 		PokemonExistntes4Gen.Add(new pokemon("Mantyke", 18, 8));
 		PokemonExistntes4Gen.Add(new pokemon("Mesprit", 15, 0));
@@ -854,7 +854,8 @@ public class baseDatosItens  {
 
 	/// <summary>
 	/// Returns the 0-based index of the first entry in the given generation's list whose name
-	/// matches, ignoring case. Valid generations are 1 to 7.
+	/// matches, ignoring case. Valid generations are 1 to 7. A miss, or another generation, also
+	/// returns 0: callers index their sprites with the result and pass only names from these lists.
 	/// </summary>
 	public int damePosicion(int generacion, string nombre){
 		if(generacion == 1){

@@ -253,10 +253,9 @@ public class pistaLetra2 : MonoBehaviour {
 			// The loop keeps this hint on a different letter from the earlier hint of the same
 			// generation, which damePistaLetra1 reads.
 			while (z==damePistaLetra1()) {
-				// Redraws come from [0, n.Length-1), so the last letter can only be chosen by the
-				// first draw. If the name has one letter and the earlier hint is 0, this range is
-				// empty, Next returns 0 every time and the loop never ends.
-				z=r.Next(0,n.Length-1);
+				// Redraws come from the whole name, like the first draw. If the name has one letter
+				// and the earlier hint is 0, Next returns 0 every time and the loop never ends.
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		} else if (Generacion == 2) {
@@ -264,7 +263,7 @@ public class pistaLetra2 : MonoBehaviour {
 			System.Random r=new System.Random();
 			int z=r.Next(0,n.Length);
 			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length-1);
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		} else if (Generacion == 3) {
@@ -272,7 +271,7 @@ public class pistaLetra2 : MonoBehaviour {
 			System.Random r=new System.Random();
 			int z=r.Next(0,n.Length);
 			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length-1);
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		} else if (Generacion == 4) {
@@ -280,7 +279,7 @@ public class pistaLetra2 : MonoBehaviour {
 			System.Random r=new System.Random();
 			int z=r.Next(0,n.Length);
 			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length-1);
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		} else if (Generacion == 5) {
@@ -288,7 +287,7 @@ public class pistaLetra2 : MonoBehaviour {
 			System.Random r=new System.Random();
 			int z=r.Next(0,n.Length);
 			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length-1);
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		} else if (Generacion == 6) {
@@ -296,7 +295,7 @@ public class pistaLetra2 : MonoBehaviour {
 			System.Random r=new System.Random();
 			int z=r.Next(0,n.Length);
 			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length-1);
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		} else if (Generacion == 7) {
@@ -304,7 +303,7 @@ public class pistaLetra2 : MonoBehaviour {
 			System.Random r=new System.Random();
 			int z=r.Next(0,n.Length);
 			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length-1);
+				z=r.Next(0,n.Length);
 			}
 			return z;
 		}

@@ -33,7 +33,7 @@ public class valorar : MonoBehaviour {
             if(EstadoJuego.estadoJuego.modo==5)SceneManager.LoadScene("5Gen");
             if(EstadoJuego.estadoJuego.modo==6)SceneManager.LoadScene("6Gen");
             if(EstadoJuego.estadoJuego.modo==7)SceneManager.LoadScene("7Gen");
+			SceneManager.LoadScene("Main");
         }
-		SceneManager.LoadScene("Main");
     }
 }

@@ -1,3 +1,4 @@
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -15,6 +16,19 @@ public class PruebasInicio : Prueba
         Juego.Arrancar("FRA");
         Assert.Equal(new[] { "ElegirIdioma", "Carga", "Main" }, Motor.EscenasCargadas);
         Assert.Equal("POL", EN.en.iDatos.idioma);
+        Assert.Empty(Motor.Errores);
+    }
+
+    [Fact]
+    public void UnArchivoDeValoracionIlegibleNoImpideGuardarElIdioma()
+    {
+        File.WriteAllText(Application.persistentDataPath + "/valora.dat", "dañado");
+        Juego.Arrancar("ALE");
+        Assert.IsType<System.Runtime.Serialization.SerializationException>(Assert.Single(Motor.Errores));
+
+        Juego.Reiniciar("FRA");
+        Assert.Equal("ALE", EN.en.iDatos.idioma);
+        Assert.True(EN.en.iDatos2.valorar);
         Assert.Empty(Motor.Errores);
     }
 }

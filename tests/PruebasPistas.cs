@@ -119,4 +119,20 @@ public class PruebasPistas : Prueba
         Assert.Equal(-1, Datos.Dato<int>("pista{0}GenTipo", gen));
         Assert.Empty(Motor.Errores);
     }
+
+    [Theory]
+    [InlineData(1, "Zapdos", 4, 8)] [InlineData(3, "Nuzleaf", 10, 2)] [InlineData(4, "Chatot", 13, 8)]
+    [InlineData(4, "Dialga", 17, 3)] [InlineData(4, "Mamoswine", 12, 11)]
+    public void PistaTipoMuestraLosTiposDeLaCriaturaActiva(int gen, string nombre, int tipo1, int tipo2)
+    {
+        Juego.Arrancar();
+        typeof(DatosAguardar).GetField("pokemonActivo" + gen + "Gen").SetValue(EstadoJuego.estadoJuego.oDatos, Juego.Catalogo(gen).FindIndex(p => p.nombre == nombre));
+        EstadoJuego.estadoJuego.oDatos.puntos = 4;
+        Juego.Ir(gen + "Gen");
+        Assert.Equal(nombre, Juego.ronda.Nombre, ignoreCase: true);
+        Juego.Tocar(Juego.ronda.pistaTipo);
+        Assert.Same(Juego.ronda.tipos[tipo1], Juego.ronda.tipo1.GetComponent<SpriteRenderer>().sprite);
+        Assert.Same(Juego.ronda.tipos[tipo2], Juego.ronda.tipo2.GetComponent<SpriteRenderer>().sprite);
+        Assert.Empty(Motor.Errores);
+    }
 }

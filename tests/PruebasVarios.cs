@@ -26,6 +26,19 @@ public class PruebasVarios : Prueba
     }
 
     [Fact]
+    public void ValorarSinEstadoDeJuegoVaALaPantallaDeCarga()
+    {
+        Juego.Registrar();
+        Motor.Empezar("valorar");
+        Juego.Objeto("EN").AddComponent<EN>();
+        Motor.Fotograma();
+        Juego.Tocar(Juego.valorar);
+        Motor.Fotogramas(65);
+        Assert.Equal("Carga", Motor.escenaActiva);
+        Assert.Empty(Motor.Errores);
+    }
+
+    [Fact]
     public void NoGraciasNoVuelveAPreguntarYMasTardeSi()
     {
         Juego.Arrancar();
