@@ -79,8 +79,8 @@ public class acierta_5gen : MonoBehaviour
 		// The position in this list is the saved id, so entries must never be reordered or
 		// removed, or saved progress would point to other creatures. Each entry is also the sprite
 		// file name under 5Gen/Pokemon.
-		string text = "AccelgorçAlomomolaçAmoongussçArchençArcheopsçAudinoçAxewçBasculinçBearticçBeheeyemçBisharpçBlitzleçBoldoreçBouffalantçBraviaryçCarracostaçChandelureçCinccinoçCobalionçCofagrigusçConkeldurrçCottoneeçCrustleçCryogonalçCubchooçDarmanitançDarumakaçDeerlingçDeinoçDewottçDrilburçDruddigonçDucklettçDuosionçDurantçDwebbleçEelektrikçEelektrossçElgyemçEmboarçEmolgaçEscavalierçExcadrillçFerroseedçFerrothornçFoongusçFraxureçFrillishçGalvantulaçGarbodorçGenesectçGigalithçGolettçGolurkçGothitaçGothitelleçGothoritaçGurdurrçHaxorusçHeatmorçHerdierçHydreigonçJellicentçJoltikçKarrablastçKeldeoçKlangçKlinkçKlinklangçKrokorokçKrookodileçKyuremçLampentçLandorusçLarvestaçLeavannyçLiepardçLilligantçLillipupçLitwickçMandibuzzçMaractusçMeloettaçMienfooçMienshaoçMinccinoçMunnaçMusharnaçOshawottçPalpitoadçPanpourçPansageçPansearçPatratçPawniardçPetililçPidoveçPigniteçPurrloinçReshiramçReuniclusçRoggenrolaçRuffletçSamurottçSandileçSawkçSawsbuckçScolipedeçScraftyçScraggyçSeismitoadçSerperiorçServineçSewaddleçShelmetçSigilyphçSimipourçSimisageçSimisearçSnivyçSolosisçStoutlandçStunfiskçSwadloonçSwannaçSwoobatçTepigçTerrakionçThrohçThundurusçTimburrçTirtougaçTornadusçTranquillçTrubbishçTympoleçTynamoçUnfezantçVanillishçVanilliteçVanilluxeçVenipedeçVictiniçVirizionçVolcaronaçVullabyçWatchogçWhimsicottçWhirlipedeçWoobatçYamaskçZebstrikaçZekromçZoroarkçZoruaçZweilous";
-		imagenes = text.Split('ç');
+		string nombres = "AccelgorçAlomomolaçAmoongussçArchençArcheopsçAudinoçAxewçBasculinçBearticçBeheeyemçBisharpçBlitzleçBoldoreçBouffalantçBraviaryçCarracostaçChandelureçCinccinoçCobalionçCofagrigusçConkeldurrçCottoneeçCrustleçCryogonalçCubchooçDarmanitançDarumakaçDeerlingçDeinoçDewottçDrilburçDruddigonçDucklettçDuosionçDurantçDwebbleçEelektrikçEelektrossçElgyemçEmboarçEmolgaçEscavalierçExcadrillçFerroseedçFerrothornçFoongusçFraxureçFrillishçGalvantulaçGarbodorçGenesectçGigalithçGolettçGolurkçGothitaçGothitelleçGothoritaçGurdurrçHaxorusçHeatmorçHerdierçHydreigonçJellicentçJoltikçKarrablastçKeldeoçKlangçKlinkçKlinklangçKrokorokçKrookodileçKyuremçLampentçLandorusçLarvestaçLeavannyçLiepardçLilligantçLillipupçLitwickçMandibuzzçMaractusçMeloettaçMienfooçMienshaoçMinccinoçMunnaçMusharnaçOshawottçPalpitoadçPanpourçPansageçPansearçPatratçPawniardçPetililçPidoveçPigniteçPurrloinçReshiramçReuniclusçRoggenrolaçRuffletçSamurottçSandileçSawkçSawsbuckçScolipedeçScraftyçScraggyçSeismitoadçSerperiorçServineçSewaddleçShelmetçSigilyphçSimipourçSimisageçSimisearçSnivyçSolosisçStoutlandçStunfiskçSwadloonçSwannaçSwoobatçTepigçTerrakionçThrohçThundurusçTimburrçTirtougaçTornadusçTranquillçTrubbishçTympoleçTynamoçUnfezantçVanillishçVanilliteçVanilluxeçVenipedeçVictiniçVirizionçVolcaronaçVullabyçWatchogçWhimsicottçWhirlipedeçWoobatçYamaskçZebstrikaçZekromçZoroarkçZoruaçZweilous";
+		imagenes = nombres.Split('ç');
 		setRecompensa();
 		sigLet.GetComponent<Collider2D>().enabled = false;
 		EstadoJuego.estadoJuego.sletra = string.Empty;
@@ -132,10 +132,9 @@ public class acierta_5gen : MonoBehaviour
 			EstadoJuego.estadoJuego.oDatos.letras5Gen = new List<string>();
 			EstadoJuego.estadoJuego.guarda();
 			nombrePokemon = EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen], '_');
-			string text2 = nombrePokemon;
-			for (int k = 0; k < text2.Length; k++)
+			for (int i = 0; i < nombrePokemon.Length; i++)
 			{
-				EstadoJuego.estadoJuego.oDatos.letras5Gen.Add(text2.Substring(k, 1).ToUpper());
+				EstadoJuego.estadoJuego.oDatos.letras5Gen.Add(nombrePokemon.Substring(i, 1).ToUpper());
 			}
 			// The pool is padded to 16 tiles with random letters. A name of 16 or more letters
 			// gets no filler.
@@ -151,73 +150,72 @@ public class acierta_5gen : MonoBehaviour
 			EstadoJuego.estadoJuego.oDatos.letras5Gen = new List<string>();
 			EstadoJuego.estadoJuego.guarda();
 			nombrePokemon = EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen], '_');
-			string text3 = nombrePokemon;
-			for (int l = 0; l < text3.Length; l++)
+			for (int i = 0; i < nombrePokemon.Length; i++)
 			{
-				EstadoJuego.estadoJuego.oDatos.letras5Gen.Add(text3.Substring(l, 1).ToUpper());
+				EstadoJuego.estadoJuego.oDatos.letras5Gen.Add(nombrePokemon.Substring(i, 1).ToUpper());
 			}
 			while (EstadoJuego.estadoJuego.oDatos.letras5Gen.Count < 16)
 			{
 				EstadoJuego.estadoJuego.oDatos.letras5Gen.Add(tl[rnd.Next(0, tl.Count)].ToUpper());
 			}
 		}
-		List<string> list = new List<string>();
-		for (int m = 0; m < EstadoJuego.estadoJuego.oDatos.letras5Gen.Count; m++)
+		List<string> listaAux2 = new List<string>();
+		for (int i = 0; i < EstadoJuego.estadoJuego.oDatos.letras5Gen.Count; i++)
 		{
-			list.Add(EstadoJuego.estadoJuego.oDatos.letras5Gen[m]);
+			listaAux2.Add(EstadoJuego.estadoJuego.oDatos.letras5Gen[i]);
 		}
 		// Draws tiles at random without replacement, one per slot. If there are more slots than
-		// tiles, list.Count reaches 0 and list[index2] throws.
-		for (int n = 0; n < listaLetrasPosibles.Length; n++)
+		// tiles, listaAux2.Count reaches 0 and listaAux2[aleatorio] throws.
+		for (int i = 0; i < listaLetrasPosibles.Length; i++)
 		{
-			int index2 = rnd.Next(0, list.Count);
-			listaLetrasPosibles[n].text = list[index2];
-			list.Remove(list[index2]);
+			int aleatorio = rnd.Next(0, listaAux2.Count);
+			listaLetrasPosibles[i].text = listaAux2[aleatorio];
+			listaAux2.Remove(listaAux2[aleatorio]);
 		}
 		EstadoJuego.estadoJuego.guarda();
 		nombrePokemon = EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen], '_');
 		Debug.Log(nombrePokemon);
-		string text4 = imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen];
-		fondo.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("5Gen/Pokemon/" + text4);
-		fondoSombra.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("5Gen/Pokemon/" + text4);
+		string imagen = imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen];
+		fondo.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("5Gen/Pokemon/" + imagen);
+		fondoSombra.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("5Gen/Pokemon/" + imagen);
 		// Slots wrap after 8 per row, each 0.58 units apart. For a 10-letter name this gives 8
 		// slots on row 0 and 2 on row 1.
-		int num = 8;
-		index = nombrePokemon.Length;
-		int num2 = 0;
-		int num3 = 0;
-		int num4 = 0;
-		bool flag = false;
-		for (int num5 = 0; num5 < index; num5++)
+		int numPorFila = 8;
+		int longitud = nombrePokemon.Length;
+		int columna = 0;
+		int fila = 0;
+		int columnasMax = 0;
+		bool salto = false;
+		for (int i = 0; i < longitud; i++)
 		{
-			GameObject gameObject = UnityEngine.Object.Instantiate(huecoPrefab, new Vector3(0f, 0f, -1f), Quaternion.identity);
-			gameObject.transform.parent = base.transform;
-			gameObject.GetComponent<Transform>().position = new Vector2((float)num2 * 0.58f, -0.58f * (float)num3);
-			g.Add(gameObject);
-			if ((num5 + 1) % num == 0)
+			GameObject hueco = Instantiate(huecoPrefab, new Vector3(0f, 0f, -1f), Quaternion.identity);
+			hueco.transform.parent = transform;
+			hueco.GetComponent<Transform>().position = new Vector2(columna * 0.58f, -0.58f * fila);
+			g.Add(hueco);
+			if ((i + 1) % numPorFila == 0)
 			{
-				num3++;
+				fila++;
 				// Set to -1 so the increment below starts the new row at column 0.
-				num2 = -1;
-				flag = true;
+				columna = -1;
+				salto = true;
 			}
-			num2++;
-			if (num2 > num4)
+			columna++;
+			if (columna > columnasMax)
 			{
-				num4 = num2;
+				columnasMax = columna;
 			}
 		}
 		// libres counts empty slots. The guess is checked only when it reaches 0.
-		EstadoJuego.estadoJuego.libres = index;
-		// When a row wrapped, num4 has only reached 7, so it is raised to 8 to use the full row
-		// width when centring.
-		if (flag)
+		EstadoJuego.estadoJuego.libres = longitud;
+		// When a row wrapped, columnasMax has only reached 7, so it is raised to 8 to use the full
+		// row width when centring.
+		if (salto)
 		{
-			num4++;
+			columnasMax++;
 		}
 		// Shifts the parent left by half the row width so the slots are centred. With 8 columns:
 		// -0.58 * 3.5 = -2.03.
-		GetComponent<Transform>().position = new Vector2(-(float)(0.58 * (((float)num4 - 1f) / 2f)), GetComponent<Transform>().position.y - 0.75f);
+		GetComponent<Transform>().position = new Vector2(-(float)(0.58 * ((columnasMax - 1f) / 2f)), GetComponent<Transform>().position.y - 0.75f);
 	}
 
 	private void Update()
@@ -243,47 +241,47 @@ public class acierta_5gen : MonoBehaviour
 			tTemp += Time.deltaTime;
 		}
 		// Frees at most one finished sound object per frame.
-		int num = -1;
+		int encontrado = -1;
 		for (int i = 0; i < go.Count; i++)
 		{
 			if (!go[i].GetComponent<AudioSource>().isPlaying)
 			{
-				num = i;
+				encontrado = i;
 				break;
 			}
 		}
-		if (num >= 0)
+		if (encontrado >= 0)
 		{
-			UnityEngine.Object.Destroy(go[num].gameObject);
-			go.RemoveAt(num);
+			Destroy(go[encontrado].gameObject);
+			go.RemoveAt(encontrado);
 		}
-		int num2 = EstadoJuego.estadoJuego.oDatos.listaItens5Gen.Count;
-		int num3;
+		int resto = EstadoJuego.estadoJuego.oDatos.listaItens5Gen.Count;
+		int vueltas;
 		// Counts how many full laps of the generation the saved list holds, so the bar shows
 		// progress within the current lap only.
-		for (num3 = 0; num2 >= EstadoJuego.estadoJuego.bd.PokemonExistntes5Gen.Count; num2 -= EstadoJuego.estadoJuego.bd.PokemonExistntes5Gen.Count, num3++)
+		for (vueltas = 0; resto >= EstadoJuego.estadoJuego.bd.PokemonExistntes5Gen.Count; resto -= EstadoJuego.estadoJuego.bd.PokemonExistntes5Gen.Count, vueltas++)
 		{
 		}
-		float fillAmount = (float)EstadoJuego.estadoJuego.oDatos.listaItens5Gen.Count / (float)EstadoJuego.estadoJuego.bd.PokemonExistntes5Gen.Count - (float)num3;
+		float progreso = (float)EstadoJuego.estadoJuego.oDatos.listaItens5Gen.Count / EstadoJuego.estadoJuego.bd.PokemonExistntes5Gen.Count - vueltas;
 		// Red up to 20%, the second bar up to 50%, the third above that. Only one bar is filled at
 		// a time.
-		if (fillAmount <= 0.2f)
+		if (progreso <= 0.2f)
 		{
-			progresoR.fillAmount = fillAmount;
+			progresoR.fillAmount = progreso;
 			progresoN.fillAmount = 0f;
 			progresoV.fillAmount = 0f;
 		}
-		else if (fillAmount <= 0.5f)
+		else if (progreso <= 0.5f)
 		{
 			progresoR.fillAmount = 0f;
-			progresoN.fillAmount = fillAmount;
+			progresoN.fillAmount = progreso;
 			progresoV.fillAmount = 0f;
 		}
 		else
 		{
 			progresoR.fillAmount = 0f;
 			progresoN.fillAmount = 0f;
-			progresoV.fillAmount = fillAmount;
+			progresoV.fillAmount = progreso;
 		}
 		if (EstadoJuego.estadoJuego.oDatos.medalla5Gen > 0)
 		{
@@ -293,8 +291,8 @@ public class acierta_5gen : MonoBehaviour
 		intentos.text = EstadoJuego.estadoJuego.oDatos.intentos5Gen.ToString();
 		if (EstadoJuego.estadoJuego.oDatos.pistaLetra5Gen != -1)
 		{
-			int pistaLetra5Gen = EstadoJuego.estadoJuego.oDatos.pistaLetra5Gen;
-			if (pistaLetra5Gen < g.Count)
+			int pistaLetra = EstadoJuego.estadoJuego.oDatos.pistaLetra5Gen;
+			if (pistaLetra < g.Count)
 			{
 				// The pista flags make a hint's tile swap run once per scene, but the green colour
 				// is applied every frame.
@@ -302,68 +300,68 @@ public class acierta_5gen : MonoBehaviour
 				{
 					// If the player already put a tile in the hint slot, that tile goes back to
 					// the first empty tile slot and the slot counts as free again.
-					if (!g[pistaLetra5Gen].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
+					if (!g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
 					{
 						for (int i = 0; i < listaLetrasPosibles.Length; i++)
 						{
 							if (listaLetrasPosibles[i].text.Equals(string.Empty))
 							{
-								listaLetrasPosibles[i].text = g[pistaLetra5Gen].transform.Find("Letra").GetComponent<TextMesh>().text;
+								listaLetrasPosibles[i].text = g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text;
 								EstadoJuego.estadoJuego.libres++;
 								break;
 							}
 						}
 					}
-					g[pistaLetra5Gen].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[pistaLetra5Gen].ToString().ToUpper();
+					g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[pistaLetra].ToString().ToUpper();
 					EstadoJuego.estadoJuego.libres--;
-					g[pistaLetra5Gen].GetComponent<Collider2D>().enabled = false;
+					g[pistaLetra].GetComponent<Collider2D>().enabled = false;
 					// Removes one matching tile from the pool so the hinted letter cannot be
 					// placed twice.
 					for (int i = 0; i < listaLetrasPosibles.Length; i++)
 					{
-						if (nombrePokemon[pistaLetra5Gen].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
+						if (nombrePokemon[pistaLetra].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
 						{
 							listaLetrasPosibles[i].text = string.Empty;
 							break;
 						}
 					}
 				}
-				g[pistaLetra5Gen].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0f, 1f, 0f);
+				g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0f, 1f, 0f);
 				pistaA = true;
 			}
 		}
 		if (EstadoJuego.estadoJuego.oDatos.pistaLetra5Gen2 != -1)
 		{
-			int pistaLetra5Gen2 = EstadoJuego.estadoJuego.oDatos.pistaLetra5Gen2;
-			if (pistaLetra5Gen2 < g.Count)
+			int pistaLetra = EstadoJuego.estadoJuego.oDatos.pistaLetra5Gen2;
+			if (pistaLetra < g.Count)
 			{
 				if (!pistaB)
 				{
-					if (!g[pistaLetra5Gen2].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
+					if (!g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
 					{
 						for (int i = 0; i < listaLetrasPosibles.Length; i++)
 						{
 							if (listaLetrasPosibles[i].text.Equals(string.Empty))
 							{
-								listaLetrasPosibles[i].text = g[pistaLetra5Gen2].transform.Find("Letra").GetComponent<TextMesh>().text;
+								listaLetrasPosibles[i].text = g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text;
 								EstadoJuego.estadoJuego.libres++;
 								break;
 							}
 						}
 					}
-					g[pistaLetra5Gen2].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[pistaLetra5Gen2].ToString().ToUpper();
+					g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[pistaLetra].ToString().ToUpper();
 					EstadoJuego.estadoJuego.libres--;
-					g[pistaLetra5Gen2].GetComponent<Collider2D>().enabled = false;
+					g[pistaLetra].GetComponent<Collider2D>().enabled = false;
 					for (int i = 0; i < listaLetrasPosibles.Length; i++)
 					{
-						if (nombrePokemon[pistaLetra5Gen2].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
+						if (nombrePokemon[pistaLetra].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
 						{
 							listaLetrasPosibles[i].text = string.Empty;
 							break;
 						}
 					}
 				}
-				g[pistaLetra5Gen2].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0f, 1f, 0f);
+				g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0f, 1f, 0f);
 				pistaB = true;
 			}
 		}
@@ -406,25 +404,24 @@ public class acierta_5gen : MonoBehaviour
 		}
 		if (EstadoJuego.estadoJuego.libres == 0 && !acertado)
 		{
-			string text = string.Empty;
-			int k;
-			for (k = 0; k < g.Count; k++)
+			string grupoLetras = string.Empty;
+			for (int i = 0; i < g.Count; i++)
 			{
-				text += g[k].transform.Find("Letra").GetComponent<TextMesh>().text;
+				grupoLetras += g[i].transform.Find("Letra").GetComponent<TextMesh>().text;
 			}
-			Debug.Log(nombrePokemon + "-" + text);
+			Debug.Log(nombrePokemon + "-" + grupoLetras);
 			// The check ignores case because slots hold upper-case letters.
-			if (nombrePokemon.Equals(text, StringComparison.CurrentCultureIgnoreCase))
+			if (nombrePokemon.Equals(grupoLetras, StringComparison.CurrentCultureIgnoreCase))
 			{
 				Debug.Log("CORRECTO");
-				GameObject gameObject = new GameObject();
-				gameObject.AddComponent<AudioSource>();
-				gameObject.GetComponent<AudioSource>().clip = audioAcierto;
+				GameObject sonido = new GameObject();
+				sonido.AddComponent<AudioSource>();
+				sonido.GetComponent<AudioSource>().clip = audioAcierto;
 				if (!EstadoJuego.estadoJuego.oDatos.MuteE)
 				{
-					gameObject.GetComponent<AudioSource>().Play();
+					sonido.GetComponent<AudioSource>().Play();
 				}
-				go.Add(gameObject);
+				go.Add(sonido);
 				// The reward is read back from the label that setRecompensa filled.
 				EstadoJuego.estadoJuego.oDatos.puntos += int.Parse(recompensa.text);
 				EstadoJuego.estadoJuego.oDatos.intentos5Gen = 0;
@@ -450,17 +447,17 @@ public class acierta_5gen : MonoBehaviour
 					EstadoJuego.estadoJuego.oDatos.listaItens5Gen = new List<iten>();
 					EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen = -1;
 					EstadoJuego.estadoJuego.oDatos.medalla5Gen++;
-					GameObject gameObject2 = new GameObject();
-					gameObject2.AddComponent<AudioSource>();
-					gameObject2.GetComponent<AudioSource>().clip = audioMedalla;
+					GameObject sonido2 = new GameObject();
+					sonido2.AddComponent<AudioSource>();
+					sonido2.GetComponent<AudioSource>().clip = audioMedalla;
 					if (!EstadoJuego.estadoJuego.oDatos.MuteE)
 					{
-						gameObject2.GetComponent<AudioSource>().Play();
+						sonido2.GetComponent<AudioSource>().Play();
 					}
-					go.Add(gameObject2);
+					go.Add(sonido2);
 					medallaAscender.SetTrigger("Ganar");
 				}
-				Social.ReportScore((int)(EstadoJuego.estadoJuego.oDatos.medalla1Gen + EstadoJuego.estadoJuego.oDatos.medalla2Gen + EstadoJuego.estadoJuego.oDatos.medalla3Gen + EstadoJuego.estadoJuego.oDatos.medalla4Gen + EstadoJuego.estadoJuego.oDatos.medalla5Gen + EstadoJuego.estadoJuego.oDatos.medalla6Gen + EstadoJuego.estadoJuego.oDatos.medalla7Gen), "LEADERBOARD_ID", delegate
+				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen + EstadoJuego.estadoJuego.oDatos.medalla2Gen + EstadoJuego.estadoJuego.oDatos.medalla3Gen + EstadoJuego.estadoJuego.oDatos.medalla4Gen + EstadoJuego.estadoJuego.oDatos.medalla5Gen + EstadoJuego.estadoJuego.oDatos.medalla6Gen + EstadoJuego.estadoJuego.oDatos.medalla7Gen, "LEADERBOARD_ID", delegate
 				{
 				});
 				EstadoJuego.estadoJuego.oDatos.pista5GenTipo = -1;
@@ -487,27 +484,27 @@ public class acierta_5gen : MonoBehaviour
 				// libres == 0 every frame until a slot is freed.
 				if (!descontado)
 				{
-					GameObject gameObject3 = new GameObject();
-					gameObject3.AddComponent<AudioSource>();
-					gameObject3.GetComponent<AudioSource>().clip = audioFallo;
+					GameObject sonido = new GameObject();
+					sonido.AddComponent<AudioSource>();
+					sonido.GetComponent<AudioSource>().clip = audioFallo;
 					if (!EstadoJuego.estadoJuego.oDatos.MuteE)
 					{
-						gameObject3.GetComponent<AudioSource>().Play();
+						sonido.GetComponent<AudioSource>().Play();
 					}
-					go.Add(gameObject3);
+					go.Add(sonido);
 					EstadoJuego.estadoJuego.oDatos.intentos5Gen++;
 					descontado = true;
 				}
 				intentos.text = EstadoJuego.estadoJuego.oDatos.intentos5Gen.ToString();
 				setRecompensa();
 				EstadoJuego.estadoJuego.guarda();
-				float num6 = porcentajeAcertadas();
-				Debug.Log(num6);
+				float porcentaje = porcentajeAcertadas();
+				Debug.Log(porcentaje);
 				for (int i = 0; i < g.Count; i++)
 				{
 					// Correct letters are only marked green when at least 70% of the slots match.
 					// Otherwise every slot turns red, so a weak guess reveals nothing.
-					if (g[i].transform.Find("Letra").GetComponent<TextMesh>().text == nombrePokemon.Substring(i, 1).ToUpper() && num6 >= 0.7f)
+					if (g[i].transform.Find("Letra").GetComponent<TextMesh>().text == nombrePokemon.Substring(i, 1).ToUpper() && porcentaje >= 0.7f)
 					{
 						g[i].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0f, 1f, 0f);
 					}
@@ -526,15 +523,15 @@ public class acierta_5gen : MonoBehaviour
 	/// </summary>
 	private float porcentajeAcertadas()
 	{
-		int num = 0;
+		int acertadas = 0;
 		for (int i = 0; i < g.Count; i++)
 		{
 			if (g[i].transform.Find("Letra").GetComponent<TextMesh>().text == nombrePokemon.Substring(i, 1).ToUpper())
 			{
-				num++;
+				acertadas++;
 			}
 		}
-		return (float)num / (float)g.Count;
+		return (float)acertadas / g.Count;
 	}
 
 	/// <summary>
@@ -568,23 +565,22 @@ public class acierta_5gen : MonoBehaviour
 	private bool puedeCompletarse()
 	{
 		nombrePokemon = EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen], '_');
-		string text = nombrePokemon;
-		List<string> list = new List<string>();
+		List<string> letras = new List<string>();
 		for (int i = 0; EstadoJuego.estadoJuego.oDatos.letras5Gen != null && i < EstadoJuego.estadoJuego.oDatos.letras5Gen.Count; i++)
 		{
-			list.Add(EstadoJuego.estadoJuego.oDatos.letras5Gen[i]);
+			letras.Add(EstadoJuego.estadoJuego.oDatos.letras5Gen[i]);
 		}
-		for (int i = 0; i < text.Length; i++)
+		for (int i = 0; i < nombrePokemon.Length; i++)
 		{
-			if (!list.Contains(text.Substring(i, 1).ToUpper()))
+			if (!letras.Contains(nombrePokemon.Substring(i, 1).ToUpper()))
 			{
 				return false;
 			}
-			for (int j = 0; j < list.Count; j++)
+			for (int j = 0; j < letras.Count; j++)
 			{
-				if (list[j].Equals(text.Substring(i, 1).ToUpper()))
+				if (letras[j].Equals(nombrePokemon.Substring(i, 1).ToUpper()))
 				{
-					list.RemoveAt(j);
+					letras.RemoveAt(j);
 					break;
 				}
 			}
