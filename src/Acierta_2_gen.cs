@@ -139,7 +139,7 @@ public class Acierta_2_gen:MonoBehaviour{
 		int max2=0;
 		bool faltaUna=false;
 		for(int i=0;i<tamanyo;i++){
-			GameObject cel=(GameObject)Instantiate(huecoPrefab,new Vector3(0,0,-1),Quaternion.identity);
+			GameObject cel=Instantiate(huecoPrefab,new Vector3(0,0,-1),Quaternion.identity);
 			cel.transform.parent=transform;
 			cel.GetComponent<Transform>().position=new Vector2(x*0.58f,-0.58f*y);
 			g.Add(cel);

@@ -117,7 +117,7 @@ public class Acierta_3gen: MonoBehaviour {
 		EstadoJuego.estadoJuego.guarda();
 		
 		nombrePokemon=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen],'_');
-		Debug.Log((nombrePokemon));
+		Debug.Log(nombrePokemon);
 		string img=imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen];
 
 		//Aplicar texturas
@@ -136,7 +136,7 @@ public class Acierta_3gen: MonoBehaviour {
 		bool parar=false;
 
 		for (int i = 0; i < i1; i++) {
-			GameObject temp=Instantiate(huecoPrefab, new Vector3(0f,0f,-1), Quaternion.identity) as GameObject;
+			GameObject temp=Instantiate(huecoPrefab, new Vector3(0f,0f,-1), Quaternion.identity);
 			temp.transform.parent=this.transform;
 			temp.GetComponent<Transform>().position=new Vector2((0.58f*ncol),-(0.58f*nfila));
 			g.Add(temp);
@@ -209,7 +209,7 @@ public class Acierta_3gen: MonoBehaviour {
 
 		// Fraction of the current collection, e.g. 27/135 = 0.2 fills the red bar; above 0.5 only
 		// the green bar shows.
-		float porcentaje = ((float)EstadoJuego.estadoJuego.oDatos.listaItens3Gen.Count) / ((float)EstadoJuego.estadoJuego.bd.PokemonExistntes3Gen.Count) - medallasGanadas;
+		float porcentaje = (float)EstadoJuego.estadoJuego.oDatos.listaItens3Gen.Count / EstadoJuego.estadoJuego.bd.PokemonExistntes3Gen.Count - medallasGanadas;
 
 		if (porcentaje <= 0.2f) {
 			progresoR.fillAmount = porcentaje;
@@ -229,7 +229,7 @@ public class Acierta_3gen: MonoBehaviour {
 			medalla.GetComponent<SpriteRenderer>().color=new Vector4(1,1,1,1);
 			numMedallas.text=EstadoJuego.estadoJuego.oDatos.medalla3Gen.ToString();
 		}
-		intentos.text=(EstadoJuego.estadoJuego.oDatos.intentos3Gen).ToString();
+		intentos.text=EstadoJuego.estadoJuego.oDatos.intentos3Gen.ToString();
 		// Applies a saved letter hint once per scene load (pistaA); a letter already in that slot
 		// goes back to the first empty tile before the right one is placed and locked.
 		if(EstadoJuego.estadoJuego.oDatos.pistaLetra3Gen!=-1){
@@ -327,7 +327,7 @@ public class Acierta_3gen: MonoBehaviour {
 			for (int i = 0; i < g.Count; i++) {
 				str+=g[i].transform.Find("Letra").GetComponent<TextMesh>().text;
 			}
-			Debug.Log((nombrePokemon+"-"+str));
+			Debug.Log(nombrePokemon+"-"+str);
 			// Case-insensitive because slots hold upper-case letters while the name keeps its own
 			// casing.
 			if(nombrePokemon.Equals(str,System.StringComparison.OrdinalIgnoreCase)){
@@ -389,7 +389,7 @@ public class Acierta_3gen: MonoBehaviour {
 				}
 				// Runs after a possible reset, so an empty list (0 % 7 == 0) also shows an
 				// interstitial.
-				if((EstadoJuego.estadoJuego.oDatos.listaItens3Gen.Count%7)==0){
+				if(EstadoJuego.estadoJuego.oDatos.listaItens3Gen.Count%7==0){
 					EasyGoogleMobileAds.GetInterstitialManager().ShowInterstitial();
 				}
 			}
@@ -407,7 +407,7 @@ public class Acierta_3gen: MonoBehaviour {
 					EstadoJuego.estadoJuego.oDatos.intentos3Gen++;
 					descontado=true;
 				}
-				intentos.text=(EstadoJuego.estadoJuego.oDatos.intentos3Gen).ToString();
+				intentos.text=EstadoJuego.estadoJuego.oDatos.intentos3Gen.ToString();
 				setRecompensa();
 
 				EstadoJuego.estadoJuego.guarda();
@@ -441,9 +441,7 @@ public class Acierta_3gen: MonoBehaviour {
 			if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper())
 				auxb++;
 		}
-		float aux=(((float)auxb)/((float)g.Count));
-		
-		return aux;
+		return (float)auxb/g.Count;
 	}
 
 	/// <summary>

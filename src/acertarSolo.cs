@@ -425,7 +425,7 @@ public class acertarSolo : MonoBehaviour {
 			bool masUna=false;
 			for(int i=0;i<cTotal;i++){
 				// Created at z = -1 so the slots sit in front of the background sprites.
-				GameObject gD=Instantiate (huecoPrefab,new Vector3(0,0,-1),Quaternion.identity)as GameObject;
+				GameObject gD=Instantiate (huecoPrefab,new Vector3(0,0,-1),Quaternion.identity);
 				gD.transform.parent=transform;
 				gD.GetComponent<Transform>().position=new Vector2 (pX*0.58f,-0.58f*pY);
 				g.Add (gD);
@@ -1254,6 +1254,6 @@ public class acertarSolo : MonoBehaviour {
 				cG++;
 			}
 		}
-		return (float)cG/(float)g.Count;
+		return (float)cG/g.Count;
 	}
 }

@@ -68,8 +68,6 @@ public class acierta_4gen : MonoBehaviour {
 
 	private bool pistaC;
 
-	private static Action<bool> qc;
-
 	// Use this for initialization
 	void Start ()
 	{
@@ -316,7 +314,7 @@ public class acierta_4gen : MonoBehaviour {
 
 		for(int i=0;i<total;i++){
 
-			GameObject aux = Instantiate (huecoPrefab, new Vector3 (0, 0, -1), Quaternion.identity) as GameObject;
+			GameObject aux = Instantiate (huecoPrefab, new Vector3 (0, 0, -1), Quaternion.identity);
 			aux.transform.parent = transform;
 			aux.GetComponent<Transform> ().position = new Vector2 (columnas * 0.58f, -0.58f * filas);
 			g.Add (aux);
@@ -390,7 +388,7 @@ public class acierta_4gen : MonoBehaviour {
 			mult++;
 		}
 
-		float progreso = (float)((float)EstadoJuego.estadoJuego.oDatos.listaItens4Gen.Count / (float)EstadoJuego.estadoJuego.bd.PokemonExistntes4Gen.Count) - mult;
+		float progreso = (float)EstadoJuego.estadoJuego.oDatos.listaItens4Gen.Count / EstadoJuego.estadoJuego.bd.PokemonExistntes4Gen.Count - mult;
 		// Only one of the three bars is filled at once; the colour band depends on the fraction:
 		// up to 0.2, up to 0.5, or above.
 		if (progreso <= 0.2f) {
@@ -563,7 +561,7 @@ public class acierta_4gen : MonoBehaviour {
 
 				}
 				go.Add (a);
-				EstadoJuego.estadoJuego.oDatos.puntos += (int.Parse (recompensa.text));
+				EstadoJuego.estadoJuego.oDatos.puntos += int.Parse (recompensa.text);
 				EstadoJuego.estadoJuego.oDatos.intentos4Gen = 0;
 				EstadoJuego.estadoJuego.guarda ();	
 				sig.GetComponent<TextMesh> ().color = new Color (0, 0, 0);
@@ -595,9 +593,9 @@ public class acierta_4gen : MonoBehaviour {
 					medallaAscender.SetTrigger ("Ganar");
 				}
 				// The leaderboard score is the total medals across all seven sets, not the coins.
-				Social.ReportScore((long)(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+
+				Social.ReportScore(EstadoJuego.estadoJuego.oDatos.medalla1Gen+EstadoJuego.estadoJuego.oDatos.medalla2Gen+
 					EstadoJuego.estadoJuego.oDatos.medalla3Gen+EstadoJuego.estadoJuego.oDatos.medalla4Gen+EstadoJuego.estadoJuego.oDatos.medalla5Gen+EstadoJuego.estadoJuego.oDatos.medalla6Gen+
-					EstadoJuego.estadoJuego.oDatos.medalla7Gen), "LEADERBOARD_ID_PLACEHOLDER", (bool success) => {});
+					EstadoJuego.estadoJuego.oDatos.medalla7Gen, "LEADERBOARD_ID_PLACEHOLDER", (bool success) => {});
 				//Reseteo pistas
 				EstadoJuego.estadoJuego.oDatos.pista4GenTipo = -1;
 				EstadoJuego.estadoJuego.oDatos.tipo4Gen1 = 0;
@@ -661,7 +659,7 @@ public class acierta_4gen : MonoBehaviour {
 				res++;
 			} 
 		}
-		return (float)((float)res / (float)g.Count);
+		return (float)res / g.Count;
 	}
 
 	/// <summary>

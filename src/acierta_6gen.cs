@@ -169,9 +169,9 @@ public class acierta_6gen : MonoBehaviour
         for (int i = 0; i < r; i++)
         {
 
-            GameObject hueco = (GameObject)Instantiate(huecoPrefab, new Vector3(0, 0, -1), Quaternion.identity);
+            GameObject hueco = Instantiate(huecoPrefab, new Vector3(0, 0, -1), Quaternion.identity);
             hueco.transform.parent = transform;
-            hueco.GetComponent<Transform>().position = new Vector2(((float)letrasActual) * 0.58f, 
+            hueco.GetComponent<Transform>().position = new Vector2(letrasActual * 0.58f, 
                 -0.58f * columnasActual);
             g.Add(hueco);
 
@@ -252,12 +252,12 @@ public class acierta_6gen : MonoBehaviour
         // current pass only.
         while (aux >= EstadoJuego.estadoJuego.bd.PokemonExistntes6Gen.Count)
         {
-            aux = (int)aux - EstadoJuego.estadoJuego.bd.PokemonExistntes6Gen.Count;
+            aux = aux - EstadoJuego.estadoJuego.bd.PokemonExistntes6Gen.Count;
             vueltas++;
         }
         // Fraction of the collection in the current pass; for example 30 of 72 gives about 0.42,
         // shown on the middle bar.
-        float porcentaje = (float)EstadoJuego.estadoJuego.oDatos.listaItens6Gen.Count / (float)EstadoJuego.estadoJuego.bd.PokemonExistntes6Gen.Count - vueltas;
+        float porcentaje = (float)EstadoJuego.estadoJuego.oDatos.listaItens6Gen.Count / EstadoJuego.estadoJuego.bd.PokemonExistntes6Gen.Count - vueltas;
 
         // Only one of the three bars is filled at a time, chosen by range: up to 0.2, up to 0.5,
         // above 0.5.
@@ -584,7 +584,7 @@ public class acierta_6gen : MonoBehaviour
                 acertadas++;
             }
         }
-        return (float)((float)acertadas / (float)g.Count);
+        return (float)acertadas / g.Count;
     }
 
     /// <summary>

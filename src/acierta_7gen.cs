@@ -148,8 +148,8 @@ public class acierta_7gen : MonoBehaviour {
 		nombrePokemon = EN.en.dameNombre(imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
 		Debug.Log (nombrePokemon);
 		string lPath=imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen];
-		fondo.GetComponent<SpriteRenderer> ().sprite =Resources.Load<Sprite> ("7Gen/Pokemons/" + lPath) as Sprite;
-		fondoSombra.GetComponent<SpriteRenderer> ().sprite =Resources. Load<Sprite> ("7Gen/Pokemons/" + lPath) as Sprite;
+		fondo.GetComponent<SpriteRenderer> ().sprite =Resources.Load<Sprite> ("7Gen/Pokemons/" + lPath);
+		fondoSombra.GetComponent<SpriteRenderer> ().sprite =Resources.Load<Sprite> ("7Gen/Pokemons/" + lPath);
 		// Slots sit 0.58 apart, 8 per row. The last column index plus one is tracked in mayor to
 		// centre the block.
 		int numPorFila = 8;
@@ -228,7 +228,7 @@ public class acierta_7gen : MonoBehaviour {
 			ii -= EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count;
 			ij++;
 		}
-		float progreso = ((float)EstadoJuego.estadoJuego.oDatos.listaItens7Gen.Count/ (float)EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count)-ij;
+		float progreso = ((float)EstadoJuego.estadoJuego.oDatos.listaItens7Gen.Count/ EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count)-ij;
 		if (progreso <= 0.2f) {
 			progresoR.fillAmount = progreso;
 			progresoN.fillAmount = 0;
@@ -473,7 +473,7 @@ public class acierta_7gen : MonoBehaviour {
 			}
 		}
 		// With no slots this is 0/0 in float, which gives NaN.
-		return (float)c/ (float)g.Count;
+		return (float)c/ g.Count;
 	}
 
 	private void setRecompensa(){
