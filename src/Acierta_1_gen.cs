@@ -726,7 +726,6 @@ public class Acierta_1_gen : MonoBehaviour {
 	private bool puedeCompletarse(){
 		nombrePokemon = EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo1Gen],'_');
 		//Comprobamos que el Pokemon puede ser resuelto con las letras actuales (pistas prohibidas)
-		string estadoDeri = nombrePokemon;
 		List<string> aux = new List<string> ();
 		//Todas las letras deben estar contenidas en la lista
 		if (EstadoJuego.estadoJuego.oDatos.letras1Gen != null) {
@@ -735,12 +734,12 @@ public class Acierta_1_gen : MonoBehaviour {
 			}
 		}
 
-		for (int x = 0; x < estadoDeri.Length; x++) {
+		for (int x = 0; x < nombrePokemon.Length; x++) {
 
-			if (aux.Contains (estadoDeri.Substring (x, 1).ToUpper ())) {
+			if (aux.Contains (nombrePokemon.Substring (x, 1).ToUpper ())) {
 
 				for (int x2 = 0; x2 < aux.Count; x2++) {
-					if (aux [x2].Equals (estadoDeri.Substring (x, 1).ToUpper ())) {
+					if (aux [x2].Equals (nombrePokemon.Substring (x, 1).ToUpper ())) {
 						aux.RemoveAt (x2);
 						break;
 					}

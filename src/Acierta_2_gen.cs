@@ -449,17 +449,16 @@ public class Acierta_2_gen:MonoBehaviour{
 	/// </summary>
 	private bool puedeCompletarse(){
 		nombrePokemon=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen],'_');
-		string aux=nombrePokemon;
 		List<string> copiaPalabra=new List<string>();
 		if(EstadoJuego.estadoJuego.oDatos.letras2Gen!=null){
 			for(int i=0;i<EstadoJuego.estadoJuego.oDatos.letras2Gen.Count;i++){
 				copiaPalabra.Add(EstadoJuego.estadoJuego.oDatos.letras2Gen[i]);
 			}
 		}
-		for(int i=0;i<aux.Length;i++){
-			if(copiaPalabra.Contains(aux.Substring(i,1).ToUpper())){
+		for(int i=0;i<nombrePokemon.Length;i++){
+			if(copiaPalabra.Contains(nombrePokemon.Substring(i,1).ToUpper())){
 				for(int j=0;j<copiaPalabra.Count;j++){
-					if(copiaPalabra[j].Equals(aux.Substring(i,1).ToUpper())){
+					if(copiaPalabra[j].Equals(nombrePokemon.Substring(i,1).ToUpper())){
 						copiaPalabra.RemoveAt(j);
 						break;
 					}

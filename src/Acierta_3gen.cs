@@ -469,7 +469,6 @@ public class Acierta_3gen: MonoBehaviour {
 	private bool puedeCompletarse(){
 		
 		nombrePokemon=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen],'_');
-		string str=nombrePokemon;
 
 		List<string> templ=new List<string> ();
 		List<string> letras=EstadoJuego.estadoJuego.oDatos.letras3Gen;
@@ -478,11 +477,11 @@ public class Acierta_3gen: MonoBehaviour {
 			templ.Add(letras[i]);
 		}
 
-		for (int i = 0; i < str.Length; i++) {
+		for (int i = 0; i < nombrePokemon.Length; i++) {
 			
-			if(templ.Contains(str.Substring(i,1).ToUpper())){
+			if(templ.Contains(nombrePokemon.Substring(i,1).ToUpper())){
 				for (int j = 0; j < templ.Count; j++) {
-					if(templ[j].Equals(str.Substring(i,1).ToUpper())){
+					if(templ[j].Equals(nombrePokemon.Substring(i,1).ToUpper())){
 						templ.RemoveAt(j);
 						break;
 					}

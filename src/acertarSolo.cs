@@ -127,11 +127,10 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz1Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
 			// Each character of the name, uppercased, becomes one tile. Repeated letters give
 			// repeated tiles.
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras1GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras1GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 
 
@@ -182,9 +181,8 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz2Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras2GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras2GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 			while(EstadoJuego.estadoJuego.oDatos.letras2GenQuiz.Count<16){
 
@@ -223,9 +221,8 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz3Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras3GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras3GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 			while(EstadoJuego.estadoJuego.oDatos.letras3GenQuiz.Count<16){
 
@@ -264,9 +261,8 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz4Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras4GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras4GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 			while(EstadoJuego.estadoJuego.oDatos.letras4GenQuiz.Count<16){
 
@@ -305,9 +301,8 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz5Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras5GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras5GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 			while(EstadoJuego.estadoJuego.oDatos.letras5GenQuiz.Count<16){
 
@@ -346,9 +341,8 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz6Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras6GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras6GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 			while(EstadoJuego.estadoJuego.oDatos.letras6GenQuiz.Count<16){
 
@@ -387,9 +381,8 @@ public class acertarSolo : MonoBehaviour {
 			pokemon p=EstadoJuego.estadoJuego.oDatos.listaPokemonQuiz7Gen[EstadoJuego.estadoJuego.pokeClickcado];
 			nombrePokemon=EN.en.dameNombre(p.nombre,'_');
 
-			string nP=nombrePokemon;
-			for(int i=0;i<nP.Length;i++){
-				EstadoJuego.estadoJuego.oDatos.letras7GenQuiz.Add(nP.Substring(i,1).ToUpper());
+			for(int i=0;i<nombrePokemon.Length;i++){
+				EstadoJuego.estadoJuego.oDatos.letras7GenQuiz.Add(nombrePokemon.Substring(i,1).ToUpper());
 			}
 			while(EstadoJuego.estadoJuego.oDatos.letras7GenQuiz.Count<16){
 

@@ -251,9 +251,8 @@ public class acierta_4gen : MonoBehaviour {
 			EstadoJuego.estadoJuego.oDatos.letras4Gen = new List<string> ();
 			EstadoJuego.estadoJuego.guarda ();
 			nombrePokemon = EN.en.dameNombre (imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen],'_');
-			string aux = nombrePokemon;
-			for(int i=0; i<aux.Length ;i++){
-				EstadoJuego.estadoJuego.oDatos.letras4Gen.Add (aux.Substring (i, 1).ToUpper ());
+			for(int i=0; i<nombrePokemon.Length ;i++){
+				EstadoJuego.estadoJuego.oDatos.letras4Gen.Add (nombrePokemon.Substring (i, 1).ToUpper ());
 			}
 			// The pool is padded to 16 letters with random filler; a name of 16 or more characters
 			// gets no filler. The tile deal assumes listaLetrasPosibles has no more entries than
@@ -271,9 +270,8 @@ public class acierta_4gen : MonoBehaviour {
 			EstadoJuego.estadoJuego.oDatos.letras4Gen = new List<string> ();
 			EstadoJuego.estadoJuego.guarda ();
 			nombrePokemon = EN.en.dameNombre (imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen],'_');
-			string aux = nombrePokemon;
-			for(int i=0; i<aux.Length ;i++){
-				EstadoJuego.estadoJuego.oDatos.letras4Gen.Add (aux.Substring (i, 1).ToUpper ());
+			for(int i=0; i<nombrePokemon.Length ;i++){
+				EstadoJuego.estadoJuego.oDatos.letras4Gen.Add (nombrePokemon.Substring (i, 1).ToUpper ());
 			}
 			while (EstadoJuego.estadoJuego.oDatos.letras4Gen.Count<16) {
 				EstadoJuego.estadoJuego.oDatos.letras4Gen.Add (tl [rnd.Next (0, tl.Count)].ToUpper ());
@@ -686,15 +684,14 @@ public class acierta_4gen : MonoBehaviour {
 	/// </summary>
 	private bool puedeCompletarse(){
 		nombrePokemon = EN.en.dameNombre (imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen], '_');
-		string nombre = nombrePokemon;
 		List<string> letras = new List<string>();
 		for(int i=0;EstadoJuego.estadoJuego.oDatos.letras4Gen != null && i<EstadoJuego.estadoJuego.oDatos.letras4Gen.Count;i++){
 			letras.Add (EstadoJuego.estadoJuego.oDatos.letras4Gen [i]);
 		}
-		for (int i = 0; i < nombre.Length; i++) {
-			if(letras.Contains(nombre.Substring(i,1).ToUpper())){
+		for (int i = 0; i < nombrePokemon.Length; i++) {
+			if(letras.Contains(nombrePokemon.Substring(i,1).ToUpper())){
 				for(int j=0;j<letras.Count;j++){
-					if(letras[j].Equals(nombre.Substring(i,1).ToUpper())){
+					if(letras[j].Equals(nombrePokemon.Substring(i,1).ToUpper())){
 						letras.RemoveAt(j);
 						break;
 					}

@@ -620,7 +620,6 @@ public class acierta_6gen : MonoBehaviour
         // Also sets nombrePokemon as a side effect, which Start relies on when the saved creature
         // is reused.
         nombrePokemon = EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen], '_');
-        string palabraPokemon = nombrePokemon;
         List<string> copiaListaLetras = new List<string>();
 
         for (int i = 0; EstadoJuego.estadoJuego.oDatos.letras6Gen != null && i < EstadoJuego.estadoJuego.oDatos.letras6Gen.Count; i++)
@@ -628,13 +627,13 @@ public class acierta_6gen : MonoBehaviour
             copiaListaLetras.Add(EstadoJuego.estadoJuego.oDatos.letras6Gen[i]);
         }
 
-        for (int i = 0; i < palabraPokemon.Length; i++)
+        for (int i = 0; i < nombrePokemon.Length; i++)
         {
-            if (copiaListaLetras.Contains(palabraPokemon.Substring(i,1).ToUpper()))
+            if (copiaListaLetras.Contains(nombrePokemon.Substring(i,1).ToUpper()))
             {
                 for (int j = 0; j < copiaListaLetras.Count; j++)
                 {
-                    if (copiaListaLetras[j].Equals(palabraPokemon.Substring(i, 1).ToUpper()))
+                    if (copiaListaLetras[j].Equals(nombrePokemon.Substring(i, 1).ToUpper()))
                     {
                         copiaListaLetras.RemoveAt(j);
                         break;

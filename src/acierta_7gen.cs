@@ -100,9 +100,8 @@ public class acierta_7gen : MonoBehaviour {
 			EstadoJuego.estadoJuego.guarda ();
 			nombrePokemon = EN.en.dameNombre (imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
 
-			string nn = nombrePokemon;
-			for (int i = 0; i < nn.Length; i++) {
-				EstadoJuego.estadoJuego.oDatos.letras7Gen.Add (nn.Substring (i, 1).ToUpper ());
+			for (int i = 0; i < nombrePokemon.Length; i++) {
+				EstadoJuego.estadoJuego.oDatos.letras7Gen.Add (nombrePokemon.Substring (i, 1).ToUpper ());
 			}
 			// The tiles are the name's letters in upper case, padded with random A–Z to 16. A name
 			// of 16 or more characters gets no padding.
@@ -118,9 +117,8 @@ public class acierta_7gen : MonoBehaviour {
 			EstadoJuego.estadoJuego.guarda ();
 			nombrePokemon = EN.en.dameNombre (imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
 
-			string nn = nombrePokemon;
-			for (int i = 0; i < nn.Length; i++) {
-				EstadoJuego.estadoJuego.oDatos.letras7Gen.Add (nn.Substring (i, 1).ToUpper ());
+			for (int i = 0; i < nombrePokemon.Length; i++) {
+				EstadoJuego.estadoJuego.oDatos.letras7Gen.Add (nombrePokemon.Substring (i, 1).ToUpper ());
 			}
 			while (EstadoJuego.estadoJuego.oDatos.letras7Gen.Count < 16) {
 				EstadoJuego.estadoJuego.oDatos.letras7Gen.Add (tl [rnd.Next (0, tl.Count)].ToUpper ());
@@ -498,16 +496,15 @@ public class acierta_7gen : MonoBehaviour {
 	/// </summary>
 	private bool puedeCompletarse(){
 		nombrePokemon = EN.en.dameNombre (imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
-		string n = nombrePokemon;
 		List<string> l = new List<string> ();
 		List<string> letras = EstadoJuego.estadoJuego.oDatos.letras7Gen;
 		for (int i = 0; letras != null && i < letras.Count; i++) {
 			l.Add (letras [i]);
 		}
-		for (int i = 0; i < n.Length; i++) {
-			if (l.Contains (n.Substring (i, 1).ToUpper ())) {
+		for (int i = 0; i < nombrePokemon.Length; i++) {
+			if (l.Contains (nombrePokemon.Substring (i, 1).ToUpper ())) {
 				for (int j = 0; j < l.Count; j++) {
-					if (l [j].Equals (n.Substring (i, 1).ToUpper ())){
+					if (l [j].Equals (nombrePokemon.Substring (i, 1).ToUpper ())){
 						l.RemoveAt (j);
 						break;
 					}
