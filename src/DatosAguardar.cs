@@ -103,10 +103,9 @@ public class DatosAguardar
 		List<pokemon> pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes1Gen.Count; i++)
         {
-			pokemon pkmn= bdi.PokemonExistntes1Gen[i];
             // The copy holds the same pokemon objects as bdi's list, not clones, since pokemon is
             // a class.
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes1Gen[i]);
         }
         System.Random rng = new System.Random();
         // Draws a random remaining entry and removes it, so each creature lands in the quiz list
@@ -123,8 +122,7 @@ public class DatosAguardar
         pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes2Gen.Count; i++)
         {
-            pokemon pkmn = bdi.PokemonExistntes2Gen[i];
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes2Gen[i]);
         }
         rng = new System.Random();
         while (pkLis1.Count > 0)
@@ -138,8 +136,7 @@ public class DatosAguardar
         pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes3Gen.Count; i++)
         {
-            pokemon pkmn = bdi.PokemonExistntes3Gen[i];
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes3Gen[i]);
         }
         rng = new System.Random();
         while (pkLis1.Count > 0)
@@ -152,8 +149,7 @@ public class DatosAguardar
         pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes4Gen.Count; i++)
         {
-            pokemon pkmn = bdi.PokemonExistntes4Gen[i];
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes4Gen[i]);
         }
         rng = new System.Random();
         while (pkLis1.Count > 0)
@@ -167,8 +163,7 @@ public class DatosAguardar
         pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes5Gen.Count; i++)
         {
-            pokemon pkmn = bdi.PokemonExistntes5Gen[i];
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes5Gen[i]);
         }
         rng = new System.Random();
         while (pkLis1.Count > 0)
@@ -183,8 +178,7 @@ public class DatosAguardar
         pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes6Gen.Count; i++)
         {
-            pokemon pkmn = bdi.PokemonExistntes6Gen[i];
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes6Gen[i]);
         }
         rng = new System.Random();
         while (pkLis1.Count > 0)
@@ -198,8 +192,7 @@ public class DatosAguardar
         pkLis1 = new List<pokemon>();
         for (int i = 0; i < bdi.PokemonExistntes7Gen.Count; i++)
         {
-            pokemon pkmn = bdi.PokemonExistntes7Gen[i];
-            pkLis1.Add(pkmn);
+            pkLis1.Add(bdi.PokemonExistntes7Gen[i]);
         }
         rng = new System.Random();
         while (pkLis1.Count > 0)

@@ -55,8 +55,7 @@ public class EN : MonoBehaviour
         {
             BinaryFormatter bf = new BinaryFormatter();
             using FileStream FSvista = File.Open(this.rutaArchivo, FileMode.Open);
-            DatosIdioma data = (DatosIdioma)bf.Deserialize(FSvista);
-            iDatos = data;
+            iDatos = (DatosIdioma)bf.Deserialize(FSvista);
             FSvista.Close();
         }
         else
@@ -75,8 +74,7 @@ public class EN : MonoBehaviour
         {
             BinaryFormatter bf = new BinaryFormatter();
             using FileStream FSvista = File.Open(this.rutaArchivo2, FileMode.Open);
-            DatosValora data = (DatosValora)bf.Deserialize(FSvista);
-            iDatos2 = data;
+            iDatos2 = (DatosValora)bf.Deserialize(FSvista);
             FSvista.Close();
         }
         else
@@ -5628,7 +5626,6 @@ public class EN : MonoBehaviour
     internal string dameNombreIngles(string name, char separador)
     {
         string resultado = name.Split(separador)[0];
-        name = name.Split(separador)[0];
         return resultado;
     }
     internal void SetIdioma(string idioma)

@@ -24,7 +24,7 @@ public class ResolverDebug : MonoBehaviour {
 		if(RE){
 			if(EstadoJuego.estadoJuego.libres>=0){
 				EstadoJuego.estadoJuego.libres--;
-				EstadoJuego.estadoJuego.sletra=dameAleatorio();
+				EstadoJuego.estadoJuego.sletra=dameSiguienteLetra();
 			}
 		}
 	}
@@ -35,12 +35,12 @@ public class ResolverDebug : MonoBehaviour {
 		}else{
 			if(EstadoJuego.estadoJuego.libres>=0){
 				EstadoJuego.estadoJuego.libres--;
-				EstadoJuego.estadoJuego.sletra=dameAleatorio();
+				EstadoJuego.estadoJuego.sletra=dameSiguienteLetra();
 			}
 		}
 	}
 
-	string dameAleatorio(){
+	string dameSiguienteLetra(){
 		string nombre=String.Empty;
 		if(modoJuego==1){
 			nombre = EN.en.dameNombre(listaSquare[EstadoJuego.estadoJuego.oDatos.pokemonActivo1Gen].name,'_');
@@ -51,13 +51,11 @@ public class ResolverDebug : MonoBehaviour {
 			nombre = EN.en.dameNombre(listaSquare[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen].name,'_');
 		}
 
-		System.Random rnd = new System.Random();
-		String letraAleatoria= nombre.Substring(rnd.Next(0, nombre.Length), 1);
 		// Letters are handed out in name order, indexed by how many were already given. A name
 		// shorter than that count makes Substring throw.
-		letraAleatoria =nombre.Substring(letras.Count,1);
-		letras.Add(letraAleatoria);
-		return letraAleatoria.ToUpper();
+		String letra =nombre.Substring(letras.Count,1);
+		letras.Add(letra);
+		return letra.ToUpper();
 	}
 
     

@@ -40,7 +40,6 @@ public class Traductor : MonoBehaviour {
 	/// newline.
 	/// </summary>
 	string traduce(string text){
-		string aux = text;
 		if(EN.en.iDatos.idioma.Equals("EN")){
 			for(int i=0;i<dici.dic.Count;i++){
 				if(dici.dic[i].es.Equals(text)){
