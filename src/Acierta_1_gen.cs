@@ -310,7 +310,7 @@ public class Acierta_1_gen : MonoBehaviour {
 
 		int x2 = 0;
 		int y = 0;
-		int yMax = 0;
+		int columnasMax = 0;
 		bool salto = false;
 		// Lays out slots in rows of 8 spaced 0.58 units apart; x2 resets to 0 after every eighth
 		// slot.
@@ -325,20 +325,20 @@ public class Acierta_1_gen : MonoBehaviour {
 				salto = true;
 			}
 			x2++;
-			if (x2 > yMax)
-				yMax = x2;
+			if (x2 > columnasMax)
+				columnasMax = x2;
 		}
 		// libres counts empty slots; every placement and removal elsewhere must keep it in step,
 		// because reaching 0 triggers the answer check.
 		EstadoJuego.estadoJuego.libres = length;
-		// After a wrap, yMax counts one more column than the widest row so the centring uses the
-		// full 8-slot width.
+		// After a wrap, columnasMax counts one more column than the widest row so the centring uses
+		// the full 8-slot width.
 		if (salto)
-			yMax++;
+			columnasMax++;
 		
-		// Shifts the row left by half its width so it is centred; a 5-letter name gives yMax 5, an
-		// offset of -0.58*2 = -1.16.
-		GetComponent<Transform> ().position = new Vector2 (-(float)(0.58*((yMax-1f)/2f)),GetComponent<Transform> ().position.y-0.75f);
+		// Shifts the row left by half its width so it is centred; a 5-letter name gives columnasMax
+		// 5, an offset of -0.58*2 = -1.16.
+		GetComponent<Transform> ().position = new Vector2 (-(float)(0.58*((columnasMax-1f)/2f)),GetComponent<Transform> ().position.y-0.75f);
 	}
 	
 	// Update is called once per frame
@@ -372,13 +372,13 @@ public class Acierta_1_gen : MonoBehaviour {
 			Destroy (go [ind].gameObject);
 			go.RemoveAt (ind);
 		}
-		int pe = EstadoJuego.estadoJuego.oDatos.listaItens1Gen.Count;
+		int resto = EstadoJuego.estadoJuego.oDatos.listaItens1Gen.Count;
 		int ciclo = 0;
 		// The item list can hold more entries than the set size before it is reset, so whole
 		// multiples are subtracted out; for example, 160 items against a set of 151 gives ciclo 1
 		// and a bar of 9/151.
-		while (pe >= EstadoJuego.estadoJuego.bd.PokemonExistntes1Gen.Count) {
-			pe -= EstadoJuego.estadoJuego.bd.PokemonExistntes1Gen.Count;
+		while (resto >= EstadoJuego.estadoJuego.bd.PokemonExistntes1Gen.Count) {
+			resto -= EstadoJuego.estadoJuego.bd.PokemonExistntes1Gen.Count;
 			ciclo++;
 		}
 		float progreso = ((float)EstadoJuego.estadoJuego.oDatos.listaItens1Gen.Count / EstadoJuego.estadoJuego.bd.PokemonExistntes1Gen.Count)-ciclo;

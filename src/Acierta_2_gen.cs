@@ -45,8 +45,8 @@ public class Acierta_2_gen:MonoBehaviour{
 
 	void Start(){
 		EstadoJuego.estadoJuego.modo=2;
-		string dede="AipomçAmpharosçAriadosçAzumarillçBayleefçBellossomçBlisseyçCelebiçChikoritaçChinchouçCleffaçCorsolaçCrobatçCroconawçCyndaquilçDelibirdçDonphançDunsparceçElekidçEnteiçEspeonçFeraligatrçFlaaffyçForretressçFurretçGirafarigçGligarçGranbullçHeracrossçHitmontopçHo-OhçHoothootçHoppipçHoundoomçHoundourçIgglybuffçJumpluffçKingdraçLanturnçLarvitarçLediançLedybaçLugiaçMagbyçMagcargoçMantineçMareepçMarillçMeganiumçMiltankçMisdreavusçMurkrowçNatuçNoctowlçOctilleryçPhanpyçPichuçPiloswineçPinecoçPolitoedçPorygon2çPupitarçQuagsireçQuilavaçQwilfishçRaikouçRemoraidçScizorçSentretçShuckleçSkarmoryçSkiploomçSlowkingçSlugmaçSmeargleçSmoochumçSneaselçSnubbullçSpinarakçStantlerçSteelixçSudowoodoçSuicuneçSunfloraçSunkernçSwinubçTeddiursaçTogepiçTogeticçTotodileçTyphlosionçTyranitarçTyrogueçUmbreonçUnownçUrsaringçWobbuffetçWooperçXatuçYanma";
-		imagenes=dede.Split('ç');
+		string nombres="AipomçAmpharosçAriadosçAzumarillçBayleefçBellossomçBlisseyçCelebiçChikoritaçChinchouçCleffaçCorsolaçCrobatçCroconawçCyndaquilçDelibirdçDonphançDunsparceçElekidçEnteiçEspeonçFeraligatrçFlaaffyçForretressçFurretçGirafarigçGligarçGranbullçHeracrossçHitmontopçHo-OhçHoothootçHoppipçHoundoomçHoundourçIgglybuffçJumpluffçKingdraçLanturnçLarvitarçLediançLedybaçLugiaçMagbyçMagcargoçMantineçMareepçMarillçMeganiumçMiltankçMisdreavusçMurkrowçNatuçNoctowlçOctilleryçPhanpyçPichuçPiloswineçPinecoçPolitoedçPorygon2çPupitarçQuagsireçQuilavaçQwilfishçRaikouçRemoraidçScizorçSentretçShuckleçSkarmoryçSkiploomçSlowkingçSlugmaçSmeargleçSmoochumçSneaselçSnubbullçSpinarakçStantlerçSteelixçSudowoodoçSuicuneçSunfloraçSunkernçSwinubçTeddiursaçTogepiçTogeticçTotodileçTyphlosionçTyranitarçTyrogueçUmbreonçUnownçUrsaringçWobbuffetçWooperçXatuçYanma";
+		imagenes=nombres.Split('ç');
 		setRecompensa();
 		sigLet.GetComponent<Collider2D>().enabled=false;
 		EstadoJuego.estadoJuego.sletra=string.Empty;
@@ -128,15 +128,15 @@ public class Acierta_2_gen:MonoBehaviour{
 		EstadoJuego.estadoJuego.guarda();
 		nombrePokemon=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen],'_');
 		Debug.Log(nombrePokemon);
-		string aux2=imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen];
-		fondo.GetComponent<SpriteRenderer>().sprite=Resources.Load<Sprite>("2Gen/Pokemon/"+aux2);
-		fondoSombra.GetComponent<SpriteRenderer>().sprite=Resources.Load<Sprite>("2Gen/Pokemon/"+aux2);
+		string imagen=imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen];
+		fondo.GetComponent<SpriteRenderer>().sprite=Resources.Load<Sprite>("2Gen/Pokemon/"+imagen);
+		fondoSombra.GetComponent<SpriteRenderer>().sprite=Resources.Load<Sprite>("2Gen/Pokemon/"+imagen);
 
 		int max=8;
 		int tamanyo=nombrePokemon.Length;
 		int x=0;
 		int y=0;
-		int max2=0;
+		int columnasMax=0;
 		bool faltaUna=false;
 		for(int i=0;i<tamanyo;i++){
 			GameObject cel=Instantiate(huecoPrefab,new Vector3(0,0,-1),Quaternion.identity);
@@ -151,15 +151,15 @@ public class Acierta_2_gen:MonoBehaviour{
 				faltaUna=true;
 			}
 			x++;
-			if(x>max2){max2=x;}
+			if(x>columnasMax){columnasMax=x;}
 		}
 		EstadoJuego.estadoJuego.libres=tamanyo;
-		// A wrapped row means max2 has stopped one short of the widest row, so it is bumped to
-		// keep the centering right.
-		if(faltaUna){max2++;}
-		// Centers the grid horizontally: with 5 letters max2 is 5, giving an offset of -0.58*2 =
-		// -1.16.
-		GetComponent<Transform>().position=new Vector2(-(float)(0.58*((max2-1f)/2)),GetComponent<Transform>().position.y-0.75f);
+		// A wrapped row means columnasMax has stopped one short of the widest row, so it is bumped
+		// to keep the centering right.
+		if(faltaUna){columnasMax++;}
+		// Centers the grid horizontally: with 5 letters columnasMax is 5, giving an offset of
+		// -0.58*2 = -1.16.
+		GetComponent<Transform>().position=new Vector2(-(float)(0.58*((columnasMax-1f)/2)),GetComponent<Transform>().position.y-0.75f);
 	}
 		
 	void Update(){
@@ -178,28 +178,28 @@ public class Acierta_2_gen:MonoBehaviour{
 		}else{
 			tTemp+=Time.deltaTime;
 		}
-		int id2=-1;
+		int encontrado=-1;
 		// Only one finished sound object is destroyed per frame; the rest are removed in later
 		// frames.
 		for(int i=0;i<go.Count;i++){
 			if(!go[i].GetComponent<AudioSource>().isPlaying){
-				id2=i;
+				encontrado=i;
 				break;
 			}
 		}
-		if(id2>=0){
-			Destroy(go[id2].gameObject);
-			go.RemoveAt(id2);
+		if(encontrado>=0){
+			Destroy(go[encontrado].gameObject);
+			go.RemoveAt(encontrado);
 		}
-		int aux=EstadoJuego.estadoJuego.oDatos.listaItens2Gen.Count;
-		int d=0;
-		// d counts completed full collections, so the bar shows progress within the current round
-		// only, e.g. 130 found of 100 gives 0.3.
-		while(aux>=EstadoJuego.estadoJuego.bd.PokemonExistntes2Gen.Count){
-			aux-=EstadoJuego.estadoJuego.bd.PokemonExistntes2Gen.Count;
-			d++;
+		int resto=EstadoJuego.estadoJuego.oDatos.listaItens2Gen.Count;
+		int vueltas=0;
+		// vueltas counts completed full collections, so the bar shows progress within the current
+		// round only, e.g. 130 found of 100 gives 0.3.
+		while(resto>=EstadoJuego.estadoJuego.bd.PokemonExistntes2Gen.Count){
+			resto-=EstadoJuego.estadoJuego.bd.PokemonExistntes2Gen.Count;
+			vueltas++;
 		}
-		float porcentaje=(EstadoJuego.estadoJuego.oDatos.listaItens2Gen.Count/(float)EstadoJuego.estadoJuego.bd.PokemonExistntes2Gen.Count)-d;
+		float porcentaje=(EstadoJuego.estadoJuego.oDatos.listaItens2Gen.Count/(float)EstadoJuego.estadoJuego.bd.PokemonExistntes2Gen.Count)-vueltas;
 		// The bar is red up to 20%, then a second color up to 50%, then a third beyond.
 		if(porcentaje<=.2f){
 			progresoR.fillAmount=porcentaje;
@@ -222,33 +222,33 @@ public class Acierta_2_gen:MonoBehaviour{
 
 		//PISTAS
 		if(EstadoJuego.estadoJuego.oDatos.pistaLetra2Gen!=-1){
-			int id3=EstadoJuego.estadoJuego.oDatos.pistaLetra2Gen;
-			if(id3<g.Count){
+			int pistaLetra=EstadoJuego.estadoJuego.oDatos.pistaLetra2Gen;
+			if(pistaLetra<g.Count){
 				if(!pistaA){
 						// A hint slot that already holds a letter returns that letter to the first
 						// empty tile before the correct one is written.
-						if (!g[id3].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty)){
+						if (!g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty)){
 							for(int i = 0; i < listaLetrasPosibles.Length; i++) {
 								if(listaLetrasPosibles[i].text.Equals(string.Empty)){
-									listaLetrasPosibles[i].text = g[id3].transform.Find("Letra").GetComponent<TextMesh>().text;
+									listaLetrasPosibles[i].text = g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text;
 									EstadoJuego.estadoJuego.libres++;
 									break;
 								}
 							}
 						}
-					g[id3].transform.Find("Letra").GetComponent<TextMesh>().text=nombrePokemon[id3].ToString().ToUpper();
+					g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text=nombrePokemon[pistaLetra].ToString().ToUpper();
 					// The free count rises when a letter is returned and drops for the hinted
 					// letter, keeping libres equal to the number of empty slots.
 					EstadoJuego.estadoJuego.libres--;
-					g[id3].GetComponent<Collider2D>().enabled=false;
+					g[pistaLetra].GetComponent<Collider2D>().enabled=false;
 					for (int i = 0; i < listaLetrasPosibles.Length; i++){
-						if (nombrePokemon[id3].ToString().ToUpper().Equals(listaLetrasPosibles[i].text)){
+						if (nombrePokemon[pistaLetra].ToString().ToUpper().Equals(listaLetrasPosibles[i].text)){
 							listaLetrasPosibles[i].text=string.Empty;
 							break;
 						}
 					}
 				}
-				g[id3].transform.Find("Letra").GetComponent<TextMesh>().color=new Color(0,1,0);
+				g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().color=new Color(0,1,0);
 				// pistaA makes the reveal run once per scene; only the green color is reapplied
 				// every frame.
 				pistaA=true;
@@ -256,29 +256,29 @@ public class Acierta_2_gen:MonoBehaviour{
 		}
 
 		if(EstadoJuego.estadoJuego.oDatos.pistaLetra2Gen2!=-1){
-			int id3=EstadoJuego.estadoJuego.oDatos.pistaLetra2Gen2;
-			if(id3<g.Count){
+			int pistaLetra=EstadoJuego.estadoJuego.oDatos.pistaLetra2Gen2;
+			if(pistaLetra<g.Count){
 				if(!pistaB){
-					if (!g[id3].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty)){
+					if (!g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty)){
 						for(int i = 0; i < listaLetrasPosibles.Length; i++) {
 							if(listaLetrasPosibles[i].text.Equals(string.Empty)){
-								listaLetrasPosibles[i].text = g[id3].transform.Find("Letra").GetComponent<TextMesh>().text;
+								listaLetrasPosibles[i].text = g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text;
 								EstadoJuego.estadoJuego.libres++;
 								break;
 							}
 						}
 					}
-					g[id3].transform.Find("Letra").GetComponent<TextMesh>().text=nombrePokemon[id3].ToString().ToUpper();
+					g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text=nombrePokemon[pistaLetra].ToString().ToUpper();
 					EstadoJuego.estadoJuego.libres--;
-					g[id3].GetComponent<Collider2D>().enabled=false;
+					g[pistaLetra].GetComponent<Collider2D>().enabled=false;
 					for (int i = 0; i < listaLetrasPosibles.Length; i++){
-						if (nombrePokemon[id3].ToString().ToUpper().Equals(listaLetrasPosibles[i].text)){
+						if (nombrePokemon[pistaLetra].ToString().ToUpper().Equals(listaLetrasPosibles[i].text)){
 							listaLetrasPosibles[i].text=string.Empty;
 							break;
 						}
 					}
 				}
-				g[id3].transform.Find("Letra").GetComponent<TextMesh>().color=new Color(0,1,0);
+				g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().color=new Color(0,1,0);
 				pistaB=true;
 			}
 		}

@@ -108,9 +108,9 @@ public class Acierta_3gen: MonoBehaviour {
 		// Deals tiles without replacement, so the pool must hold at least as many tiles as
 		// listaLetrasPosibles has slots or the draw fails on an empty list.
 		for (int i = 0; i < listaLetrasPosibles.Length; i++) {
-			int tempNC=rnd.Next(0,auxPokemon.Count);
-			listaLetrasPosibles[i].text=auxPokemon[tempNC];
-			auxPokemon.Remove(auxPokemon[tempNC]);
+			int aleatorio=rnd.Next(0,auxPokemon.Count);
+			listaLetrasPosibles[i].text=auxPokemon[aleatorio];
+			auxPokemon.Remove(auxPokemon[aleatorio]);
 		}
 
 
@@ -129,22 +129,22 @@ public class Acierta_3gen: MonoBehaviour {
 		// Slots wrap every 8 letters, spaced 0.58 units apart; a 10-letter name gives one row of 8
 		// and one of 2.
 		int maxLong=8;
-		int i1=nombrePokemon.Length;
+		int longitud=nombrePokemon.Length;
 		int ncol=0;
 		int nfila=0;
 		int col=0;
-		bool parar=false;
+		bool salto=false;
 
-		for (int i = 0; i < i1; i++) {
-			GameObject temp=Instantiate(huecoPrefab, new Vector3(0f,0f,-1), Quaternion.identity);
-			temp.transform.parent=this.transform;
-			temp.GetComponent<Transform>().position=new Vector2((0.58f*ncol),-(0.58f*nfila));
-			g.Add(temp);
+		for (int i = 0; i < longitud; i++) {
+			GameObject hueco=Instantiate(huecoPrefab, new Vector3(0f,0f,-1), Quaternion.identity);
+			hueco.transform.parent=this.transform;
+			hueco.GetComponent<Transform>().position=new Vector2((0.58f*ncol),-(0.58f*nfila));
+			g.Add(hueco);
 			if((i+1)%maxLong==0){
 				nfila++;
 				// Set to -1 because the increment below brings the next row back to column 0.
 				ncol=-1;
-				parar=true;
+				salto=true;
 			}
 			ncol++;
 			if(ncol>col){
@@ -152,9 +152,9 @@ public class Acierta_3gen: MonoBehaviour {
 			}
 		}
 		// libres counts empty slots; the answer is checked only when it reaches 0.
-		EstadoJuego.estadoJuego.libres=i1;
+		EstadoJuego.estadoJuego.libres=longitud;
 
-		if(parar)
+		if(salto)
 			col=col+1;
 
 		// Centres the slot grid: with 8 columns the parent shifts left by 0.58*3.5 = 2.03 units.
@@ -186,16 +186,16 @@ public class Acierta_3gen: MonoBehaviour {
 		}
 
 		// Destroys at most one finished one-shot sound object per frame.
-		int bandera=-1;
+		int encontrado=-1;
 		for (int i = 0; i < go.Count; i++) {
 			if(!go[i].GetComponent<AudioSource>().isPlaying){
-				bandera=i;
+				encontrado=i;
 				break;
 			}
 		}
-		if(bandera>=0){
-			Destroy(go[bandera].gameObject);
-			go.RemoveAt(bandera);
+		if(encontrado>=0){
+			Destroy(go[encontrado].gameObject);
+			go.RemoveAt(encontrado);
 		}	
 
 		int numPokes=EstadoJuego.estadoJuego.oDatos.listaItens3Gen.Count;
@@ -323,14 +323,14 @@ public class Acierta_3gen: MonoBehaviour {
 			}	
 		}
 		if(EstadoJuego.estadoJuego.libres==0 && !acertado){
-			string str=string.Empty;
+			string grupoLetras=string.Empty;
 			for (int i = 0; i < g.Count; i++) {
-				str+=g[i].transform.Find("Letra").GetComponent<TextMesh>().text;
+				grupoLetras+=g[i].transform.Find("Letra").GetComponent<TextMesh>().text;
 			}
-			Debug.Log(nombrePokemon+"-"+str);
+			Debug.Log(nombrePokemon+"-"+grupoLetras);
 			// Case-insensitive because slots hold upper-case letters while the name keeps its own
 			// casing.
-			if(nombrePokemon.Equals(str,System.StringComparison.OrdinalIgnoreCase)){
+			if(nombrePokemon.Equals(grupoLetras,System.StringComparison.OrdinalIgnoreCase)){
 				Debug.Log("CORRECTO");
 
 				GameObject oa=new GameObject();
@@ -412,12 +412,12 @@ public class Acierta_3gen: MonoBehaviour {
 
 				EstadoJuego.estadoJuego.guarda();
 
-				float aux=porcentajeAcertadas();
-				Debug.Log(aux);
+				float porcentajeLetras=porcentajeAcertadas();
+				Debug.Log(porcentajeLetras);
 				for (int i = 0; i < g.Count; i++) {
 					// Correct letters turn green only when at least 70% of the slots are right;
 					// otherwise every slot turns red.
-					if((g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper()) && aux>=0.7f){
+					if((g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper()) && porcentajeLetras>=0.7f){
 						g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color(0,1,0);
 					}
 					else{
@@ -436,12 +436,12 @@ public class Acierta_3gen: MonoBehaviour {
 	/// the name length.
 	/// </summary>
 	private float porcentajeAcertadas(){
-		int auxb=0;
+		int acertadas=0;
 		for (int i = 0; i < g.Count; i++) {
 			if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper())
-				auxb++;
+				acertadas++;
 		}
-		return (float)auxb/g.Count;
+		return (float)acertadas/g.Count;
 	}
 
 	/// <summary>

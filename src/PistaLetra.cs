@@ -154,80 +154,80 @@ public class PistaLetra : MonoBehaviour {
     private int dameAleatorio () {
 		if(Generacion == 1){
 			// Imagen actual
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo1Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo1Gen], '_');
 			// A new System.Random is created on each call and seeded from the clock, so only one
 			// draw per click is needed.
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
 			// The loop redraws while the index matches this generation's second letter hint, so
 			// the two hints reveal different letters.
-			while (random2 == damePistaLetra2 ()) {
+			while (indice == damePistaLetra2 ()) {
 				// Redraws come from the whole name, like the first draw.
-				random2 = random.Next (0, pokemon.Length);
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
 
 		if(Generacion == 2){
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen], '_');
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
-			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
+			while (indice == damePistaLetra2 ()) {
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
 		if(Generacion == 3){
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen], '_');
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
-			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
+			while (indice == damePistaLetra2 ()) {
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
 		if(Generacion == 4){
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen], '_');
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
-			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
+			while (indice == damePistaLetra2 ()) {
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
 		if(Generacion == 5){
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen], '_');
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
-			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
+			while (indice == damePistaLetra2 ()) {
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
 		if(Generacion == 6){
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen], '_');
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
-			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
+			while (indice == damePistaLetra2 ()) {
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
 		if(Generacion == 7){
-			string pokemon = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
+			string nombre = EN.en.dameNombre( imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
 			System.Random random = new System.Random ();
 			// Cogemos pista aleatoria
-			int random2 = random.Next (0, pokemon.Length);
-			while (random2 == damePistaLetra2 ()) {
-				random2 = random.Next (0, pokemon.Length);
+			int indice = random.Next (0, nombre.Length);
+			while (indice == damePistaLetra2 ()) {
+				indice = random.Next (0, nombre.Length);
 			}
-			return random2;
+			return indice;
 		}
         return 0;
 	}

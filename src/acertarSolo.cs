@@ -468,15 +468,15 @@ public class acertarSolo : MonoBehaviour {
 		}
 		// Destroys at most one finished sound object per frame. A sound that was never played
 		// (sound muted) reports not playing, so it is removed on the next frame.
-		int e=-1;
+		int encontrado=-1;
 		for(int i=0;i<go.Count;i++){
 			if(!go[i].GetComponent<AudioSource>().isPlaying){
-				e=i;
+				encontrado=i;
 				break;
 			}
 		}
-		if(e>=0){
-			Destroy (go[e].gameObject);go.RemoveAt (e);
+		if(encontrado>=0){
+			Destroy (go[encontrado].gameObject);go.RemoveAt (encontrado);
 		}
 		if(Generacion==1){
 			int pDLocales=EstadoJuego.estadoJuego.oDatos.listaItens1Gen.Count;
@@ -585,14 +585,14 @@ public class acertarSolo : MonoBehaviour {
 					}
 					EstadoJuego.estadoJuego.guarda();
 					// Fraction of slots whose letter matches the name at the same position.
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					// Per-position hints appear only when at least 70% of the letters are right.
 					// For example, 7 of 10 gives 0.7, so correct letters show green and wrong ones
 					// red. Below that, every slot is red. This runs every frame while the board is
 					// full and wrong.
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);
@@ -693,10 +693,10 @@ public class acertarSolo : MonoBehaviour {
 						descontado=true;
 					}
 					EstadoJuego.estadoJuego.guarda();
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);
@@ -798,10 +798,10 @@ public class acertarSolo : MonoBehaviour {
 						descontado=true;
 					}
 					EstadoJuego.estadoJuego.guarda();
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);
@@ -903,10 +903,10 @@ public class acertarSolo : MonoBehaviour {
 						descontado=true;
 					}
 					EstadoJuego.estadoJuego.guarda();
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);
@@ -1008,10 +1008,10 @@ public class acertarSolo : MonoBehaviour {
 						descontado=true;
 					}
 					EstadoJuego.estadoJuego.guarda();
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);
@@ -1113,10 +1113,10 @@ public class acertarSolo : MonoBehaviour {
 						descontado=true;
 					}
 					EstadoJuego.estadoJuego.guarda();
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);
@@ -1218,10 +1218,10 @@ public class acertarSolo : MonoBehaviour {
 						descontado=true;
 					}
 					EstadoJuego.estadoJuego.guarda();
-					float c=porcentajeAcertadas();
-					Debug.Log(c);
+					float porcentaje=porcentajeAcertadas();
+					Debug.Log(porcentaje);
 					for(int i=0;i<g.Count;i++){
-						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && c>=0.7f){
+						if(g[i].transform.Find("Letra").GetComponent<TextMesh>().text==nombrePokemon.Substring(i,1).ToUpper() && porcentaje>=0.7f){
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (0,1,0);
 						}else{
 							g[i].transform.Find("Letra").GetComponent<TextMesh>().color=new Color (1,0,0);

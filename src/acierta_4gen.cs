@@ -306,16 +306,16 @@ public class acierta_4gen : MonoBehaviour {
 		int total= nombrePokemon.Length;
 		int columnas = 0;
 		int filas = 0;
-		int filasMax = 0;
+		int columnasMax = 0;
 		bool incremeto = false;
 
 
 		for(int i=0;i<total;i++){
 
-			GameObject aux = Instantiate (huecoPrefab, new Vector3 (0, 0, -1), Quaternion.identity);
-			aux.transform.parent = transform;
-			aux.GetComponent<Transform> ().position = new Vector2 (columnas * 0.58f, -0.58f * filas);
-			g.Add (aux);
+			GameObject hueco = Instantiate (huecoPrefab, new Vector3 (0, 0, -1), Quaternion.identity);
+			hueco.transform.parent = transform;
+			hueco.GetComponent<Transform> ().position = new Vector2 (columnas * 0.58f, -0.58f * filas);
+			g.Add (hueco);
 
 
 			// Wraps to a new row every 8 slots: a 10-letter name gives 8 slots on row 0 and 2 on
@@ -327,20 +327,20 @@ public class acierta_4gen : MonoBehaviour {
 			}
 			columnas++;
 
-			if (columnas > filasMax) {
-				filasMax = columnas;
+			if (columnas > columnasMax) {
+				columnasMax = columnas;
 			}
 
 		}
 
 		// libres counts the empty slots; the answer is only checked when it reaches 0.
 		EstadoJuego.estadoJuego.libres = total;
-		// filasMax holds the widest row in slots minus one, so it is raised by one after a wrap.
+		// columnasMax holds the widest row in slots minus one, so it is raised by one after a wrap.
 		// The row is then centred: 8 slots give an offset of -0.58*3.5 = -2.03.
 		if(incremeto){
-			filasMax++;
+			columnasMax++;
 		}
-		transform.position = new Vector2 (-(float)(0.58*((filasMax - 1f )/2)), transform.position.y-0.75f);
+		transform.position = new Vector2 (-(float)(0.58*((columnasMax - 1f )/2)), transform.position.y-0.75f);
 	}
 
 	void Update(){
@@ -542,23 +542,23 @@ public class acierta_4gen : MonoBehaviour {
 
 
 		if (EstadoJuego.estadoJuego.libres == 0 && !acertado) {
-			string aux = string.Empty;
+			string grupoLetras = string.Empty;
 			for(int i=0;i<g.Count;i++){
-				aux += g[i].transform.Find ("Letra").GetComponent<TextMesh> ().text;
+				grupoLetras += g[i].transform.Find ("Letra").GetComponent<TextMesh> ().text;
 			}
-			Debug.Log (nombrePokemon + "-" + aux);
+			Debug.Log (nombrePokemon + "-" + grupoLetras);
 			// The comparison ignores case; slots hold upper-case letters while the name keeps its
 			// own case.
-			if (nombrePokemon.Equals(aux,System.StringComparison.OrdinalIgnoreCase)) {
+			if (nombrePokemon.Equals(grupoLetras,System.StringComparison.OrdinalIgnoreCase)) {
 				Debug.Log ("CORRECTO");
-				GameObject a = new GameObject ();
-				a.AddComponent<AudioSource> ();
-				a.GetComponent<AudioSource> ().clip = audioAcierto;
+				GameObject sonido = new GameObject ();
+				sonido.AddComponent<AudioSource> ();
+				sonido.GetComponent<AudioSource> ().clip = audioAcierto;
 				if (!EstadoJuego.estadoJuego.oDatos.MuteE) {
-					a.GetComponent<AudioSource> ().Play ();
+					sonido.GetComponent<AudioSource> ().Play ();
 
 				}
-				go.Add (a);
+				go.Add (sonido);
 				EstadoJuego.estadoJuego.oDatos.puntos += int.Parse (recompensa.text);
 				EstadoJuego.estadoJuego.oDatos.intentos4Gen = 0;
 				EstadoJuego.estadoJuego.guarda ();	
@@ -580,14 +580,14 @@ public class acierta_4gen : MonoBehaviour {
 					EstadoJuego.estadoJuego.oDatos.listaItens4Gen = new List<iten> ();
 					EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen = -1;
 					EstadoJuego.estadoJuego.oDatos.medalla4Gen++;
-					GameObject b = new GameObject ();
-					b.AddComponent<AudioSource> ();
-					b.GetComponent<AudioSource> ().clip = audioMedalla;
+					GameObject sonido2 = new GameObject ();
+					sonido2.AddComponent<AudioSource> ();
+					sonido2.GetComponent<AudioSource> ().clip = audioMedalla;
 					if (!EstadoJuego.estadoJuego.oDatos.MuteE) {
-						b.GetComponent<AudioSource> ().Play ();
+						sonido2.GetComponent<AudioSource> ().Play ();
 						
 					}
-					go.Add (b);
+					go.Add (sonido2);
 					medallaAscender.SetTrigger ("Ganar");
 				}
 				// The leaderboard score is the total medals across all seven sets, not the coins.
@@ -615,14 +615,14 @@ public class acierta_4gen : MonoBehaviour {
 			} else {
 				Debug.Log ("INCORRECTO");
 				if(!descontado){
-					GameObject b = new GameObject ();
-					b.AddComponent<AudioSource> ();
-					b.GetComponent<AudioSource> ().clip = audioFallo;
+					GameObject sonido = new GameObject ();
+					sonido.AddComponent<AudioSource> ();
+					sonido.GetComponent<AudioSource> ().clip = audioFallo;
 					if (!EstadoJuego.estadoJuego.oDatos.MuteE) {
-						b.GetComponent<AudioSource> ().Play ();
+						sonido.GetComponent<AudioSource> ().Play ();
 						
 					}
-					go.Add (b);
+					go.Add (sonido);
 					EstadoJuego.estadoJuego.oDatos.intentos4Gen++;
 					descontado=true;
 				}
@@ -651,13 +651,13 @@ public class acierta_4gen : MonoBehaviour {
 	/// empty slot list would divide by zero and give NaN.
 	/// </summary>
 	private float porcentajeAcertadas(){
-		int res = 0;
+		int acertadas = 0;
 		for (int i = 0; i < g.Count; i++) {
 			if (g [i].transform.Find ("Letra").GetComponent<TextMesh> ().text == nombrePokemon.Substring (i, 1).ToUpper ()) {
-				res++;
+				acertadas++;
 			} 
 		}
-		return (float)res / g.Count;
+		return (float)acertadas / g.Count;
 	}
 
 	/// <summary>

@@ -156,28 +156,28 @@ public class acierta_6gen : MonoBehaviour
         Debug.Log(nombrePokemon);
 
 
-        string fff = imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen];
-        fondo.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("6Gen/Pokemons/" + fff);
-        fondoSombra.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("6Gen/Pokemons/" + fff);
+        string imagen = imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen];
+        fondo.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("6Gen/Pokemons/" + imagen);
+        fondoSombra.GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>("6Gen/Pokemons/" + imagen);
         // Holes are laid out in rows of 8, spaced 0.58 units apart; a 10-letter name gives 8 in
         // the first row and 2 in the second.
-        int letrasSalto = 8, letrasActual = 0, columnasActual = 0, maxLetrasActual = 0;
+        int letrasSalto = 8, letrasActual = 0, filasActual = 0, maxLetrasActual = 0;
 
-        r = nombrePokemon.Length;
+        int longitud = nombrePokemon.Length;
         bool primerFinSalto = false;
 
-        for (int i = 0; i < r; i++)
+        for (int i = 0; i < longitud; i++)
         {
 
             GameObject hueco = Instantiate(huecoPrefab, new Vector3(0, 0, -1), Quaternion.identity);
             hueco.transform.parent = transform;
             hueco.GetComponent<Transform>().position = new Vector2(letrasActual * 0.58f, 
-                -0.58f * columnasActual);
+                -0.58f * filasActual);
             g.Add(hueco);
 
             if ((i + 1) % letrasSalto == 0)
             {
-                columnasActual++;
+                filasActual++;
                 // Reset to -1 because the increment below brings it to 0 for the next row's first
                 // hole.
                 letrasActual = -1;
@@ -193,7 +193,7 @@ public class acierta_6gen : MonoBehaviour
 
         }
         // libres counts empty holes; the board is checked only when it reaches 0.
-        EstadoJuego.estadoJuego.libres = r;
+        EstadoJuego.estadoJuego.libres = longitud;
 
         // Once a row has wrapped, the widest row is a full 8, but the counter only reached 7, so
         // it is raised to center on 8 holes.
@@ -293,37 +293,37 @@ public class acierta_6gen : MonoBehaviour
         // character i.
         if (EstadoJuego.estadoJuego.oDatos.pistaLetra6Gen != -1)
         {
-            int findex = EstadoJuego.estadoJuego.oDatos.pistaLetra6Gen;
-            if (findex < g.Count)
+            int pistaLetra = EstadoJuego.estadoJuego.oDatos.pistaLetra6Gen;
+            if (pistaLetra < g.Count)
             {
 
 
                 if (!pistaA)
                 {
                     /* Enseñamos la letra si no está hecha y la guardamos esa letra en caso de que no lo esté */
-                    if (!g[findex].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
+                    if (!g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
                     {
                         /* Ponemos la letra en el teclado */
                         for (int i = 0; i < listaLetrasPosibles.Length; i++)
                         {
                             if (listaLetrasPosibles[i].text.Equals(string.Empty))
                             {
-                                listaLetrasPosibles[i].text = g[findex].transform.Find("Letra").GetComponent<TextMesh>().text;
+                                listaLetrasPosibles[i].text = g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text;
                                 EstadoJuego.estadoJuego.libres++;
                                 break;
                             }
                         }
                     }
-                    g[findex].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[findex].ToString().ToUpper();
+                    g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[pistaLetra].ToString().ToUpper();
                     // The hint fills the hole, so one fewer is free, and its collider is turned
                     // off so it cannot be cleared.
                     EstadoJuego.estadoJuego.libres--;
-                    g[findex].GetComponent<Collider2D>().enabled = false;
+                    g[pistaLetra].GetComponent<Collider2D>().enabled = false;
 
                     /* Buscamos en el array de letras la letra que nos ha dado la pista y la ponemos a blanco */
                     for (int i = 0; i < listaLetrasPosibles.Length; i++)
                     {
-                        if (nombrePokemon[findex].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
+                        if (nombrePokemon[pistaLetra].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
                         {
                             listaLetrasPosibles[i].text = string.Empty;
                             break;
@@ -332,7 +332,7 @@ public class acierta_6gen : MonoBehaviour
                 }
                 // Green is reapplied every frame, since a wrong answer and a removal both recolor
                 // every hole.
-                g[findex].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0, 1, 0);
+                g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0, 1, 0);
 
                 pistaA = true;
             }
@@ -341,42 +341,42 @@ public class acierta_6gen : MonoBehaviour
         // Second hint, handled the same way as the first.
         if (EstadoJuego.estadoJuego.oDatos.pistaLetra6Gen2 != -1)
         {
-            int findex = EstadoJuego.estadoJuego.oDatos.pistaLetra6Gen2;
-            if (findex < g.Count)
+            int pistaLetra = EstadoJuego.estadoJuego.oDatos.pistaLetra6Gen2;
+            if (pistaLetra < g.Count)
             {
 
 
                 if (!pistaB)
                 {
                     /* Enseñamos la letra si no está hecha y la guardamos esa letra en caso de que no lo esté */
-                    if (!g[findex].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
+                    if (!g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text.Equals(string.Empty))
                     {
                         /* Ponemos la letra en el teclado */
                         for (int i = 0; i < listaLetrasPosibles.Length; i++)
                         {
                             if (listaLetrasPosibles[i].text.Equals(string.Empty))
                             {
-                                listaLetrasPosibles[i].text = g[findex].transform.Find("Letra").GetComponent<TextMesh>().text;
+                                listaLetrasPosibles[i].text = g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text;
                                 EstadoJuego.estadoJuego.libres++;
                                 break;
                             }
                         }
                     }
-                    g[findex].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[findex].ToString().ToUpper();
+                    g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().text = nombrePokemon[pistaLetra].ToString().ToUpper();
                     EstadoJuego.estadoJuego.libres--;
-                    g[findex].GetComponent<Collider2D>().enabled = false;
+                    g[pistaLetra].GetComponent<Collider2D>().enabled = false;
 
                     /* Buscamos en el array de letras la letra que nos ha dado la pista y la ponemos a blanco */
                     for (int i = 0; i < listaLetrasPosibles.Length; i++)
                     {
-                        if (nombrePokemon[findex].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
+                        if (nombrePokemon[pistaLetra].ToString().ToUpper().Equals(listaLetrasPosibles[i].text))
                         {
                             listaLetrasPosibles[i].text = string.Empty;
                             break;
                         }
                     }
                 }
-                g[findex].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0, 1, 0);
+                g[pistaLetra].transform.Find("Letra").GetComponent<TextMesh>().color = new Color(0, 1, 0);
 
                 pistaB = true;
             }
@@ -440,14 +440,14 @@ public class acierta_6gen : MonoBehaviour
             {
                 Debug.Log("CORRECTO");
 
-                GameObject obj = new GameObject();
-                obj.AddComponent<AudioSource>();
-                obj.GetComponent<AudioSource>().clip = audioAcierto;
+                GameObject sonido = new GameObject();
+                sonido.AddComponent<AudioSource>();
+                sonido.GetComponent<AudioSource>().clip = audioAcierto;
                 if (!EstadoJuego.estadoJuego.oDatos.MuteE)
                 {
-                    obj.GetComponent<AudioSource>().Play();
+                    sonido.GetComponent<AudioSource>().Play();
                 }
-                go.Add(obj);
+                go.Add(sonido);
 
                 EstadoJuego.estadoJuego.oDatos.puntos += int.Parse(recompensa.text);
              
@@ -480,14 +480,14 @@ public class acierta_6gen : MonoBehaviour
                     EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen = -1;
                     EstadoJuego.estadoJuego.oDatos.medalla6Gen++;
 
-                    GameObject obj2 = new GameObject();
-                    obj2.AddComponent<AudioSource>();
-                    obj2.GetComponent<AudioSource>().clip = audioMedalla;
+                    GameObject sonido2 = new GameObject();
+                    sonido2.AddComponent<AudioSource>();
+                    sonido2.GetComponent<AudioSource>().clip = audioMedalla;
                     if (!EstadoJuego.estadoJuego.oDatos.MuteE)
                     {
-                        obj2.GetComponent<AudioSource>().Play();
+                        sonido2.GetComponent<AudioSource>().Play();
                     }
-                    go.Add(obj2);
+                    go.Add(sonido2);
                     medallaAscender.SetTrigger("Ganar");
                 }
                 // The leaderboard score is the total of medals over all seven collections.
@@ -530,14 +530,14 @@ public class acierta_6gen : MonoBehaviour
 
                 if (!descontado)
                 {
-                    GameObject obj = new GameObject();
-                    obj.AddComponent<AudioSource>();
-                    obj.GetComponent<AudioSource>().clip = audioFallo;
+                    GameObject sonido = new GameObject();
+                    sonido.AddComponent<AudioSource>();
+                    sonido.GetComponent<AudioSource>().clip = audioFallo;
                     if (!EstadoJuego.estadoJuego.oDatos.MuteE)
                     {
-                        obj.GetComponent<AudioSource>().Play();
+                        sonido.GetComponent<AudioSource>().Play();
                     }
-                    go.Add(obj);
+                    go.Add(sonido);
 
                     EstadoJuego.estadoJuego.oDatos.intentos6Gen++;
                     descontado = true;

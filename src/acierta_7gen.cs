@@ -133,9 +133,9 @@ public class acierta_7gen : MonoBehaviour {
 		// Each draw removes the dealt tile, so each stored tile is dealt at most once. The dealt
 		// tiles appear in random order.
 		for (int i = 0; i < listaLetrasPosibles.Length; i++) {
-			int l=rnd.Next(0, auxLetras.Count);
-			listaLetrasPosibles [i].text = auxLetras[l];
-			auxLetras.Remove (auxLetras[l]);
+			int aleatorio=rnd.Next(0, auxLetras.Count);
+			listaLetrasPosibles [i].text = auxLetras[aleatorio];
+			auxLetras.Remove (auxLetras[aleatorio]);
 		}
 
 
@@ -158,10 +158,10 @@ public class acierta_7gen : MonoBehaviour {
 		int mayor=0;
 		bool cambio=false;
 		for (int i = 0; i < length; i++) {
-			GameObject go = Instantiate (huecoPrefab,new Vector3(0,0,-1),Quaternion.identity);
-			go.transform.parent = transform;
-			go.GetComponent<Transform> ().position = new Vector2 (columna*0.58f, -0.58f*fila );
-			g.Add (go);
+			GameObject hueco = Instantiate (huecoPrefab,new Vector3(0,0,-1),Quaternion.identity);
+			hueco.transform.parent = transform;
+			hueco.GetComponent<Transform> ().position = new Vector2 (columna*0.58f, -0.58f*fila );
+			g.Add (hueco);
 			if ((i+1) % numPorFila == 0) {
 				fila++;
 				// Set to -1 because it is incremented straight after, so the next row starts at
@@ -218,15 +218,15 @@ public class acierta_7gen : MonoBehaviour {
 		}
 
 
-		int ii=EstadoJuego.estadoJuego.oDatos.listaItens7Gen.Count;
-		int ij = 0;
-		// ij counts completed full passes of the list, so progreso is the fraction of the current
-		// pass. For example, 30 of 80 gives 0.375, which fills only the middle bar.
-		while (ii >= EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count) {
-			ii -= EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count;
-			ij++;
+		int resto=EstadoJuego.estadoJuego.oDatos.listaItens7Gen.Count;
+		int vueltas = 0;
+		// vueltas counts completed full passes of the list, so progreso is the fraction of the
+		// current pass. For example, 30 of 80 gives 0.375, which fills only the middle bar.
+		while (resto >= EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count) {
+			resto -= EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count;
+			vueltas++;
 		}
-		float progreso = ((float)EstadoJuego.estadoJuego.oDatos.listaItens7Gen.Count/ EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count)-ij;
+		float progreso = ((float)EstadoJuego.estadoJuego.oDatos.listaItens7Gen.Count/ EstadoJuego.estadoJuego.bd.PokemonExistntes7Gen.Count)-vueltas;
 		if (progreso <= 0.2f) {
 			progresoR.fillAmount = progreso;
 			progresoN.fillAmount = 0;
@@ -249,29 +249,29 @@ public class acierta_7gen : MonoBehaviour {
 		intentos.text = EstadoJuego.estadoJuego.oDatos.intentos7Gen.ToString ();
 
 		if (EstadoJuego.estadoJuego.oDatos.pistaLetra7Gen != -1) {
-			int e = EstadoJuego.estadoJuego.oDatos.pistaLetra7Gen;
+			int pistaLetra = EstadoJuego.estadoJuego.oDatos.pistaLetra7Gen;
 			// The hint index is used only when it falls inside the slots of this name.
-			if (e < g.Count) {
+			if (pistaLetra < g.Count) {
 				// pistaA makes the reveal happen once per scene. A player letter already in the
 				// slot goes back to the first empty tile, and the matching tile is then cleared.
 				if (!pistaA) {
-					if (!g [e].transform.Find ("Letra").GetComponent<TextMesh> ().text.Equals (string.Empty)) {
+					if (!g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().text.Equals (string.Empty)) {
 						for (int i = 0; i < listaLetrasPosibles.Length; i++) {
 							if (listaLetrasPosibles [i].text.Equals (string.Empty)) {
-								listaLetrasPosibles [i].text = g [e].transform.Find ("Letra").GetComponent<TextMesh> ().text;
+								listaLetrasPosibles [i].text = g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().text;
 								EstadoJuego.estadoJuego.libres++;
 								break;
 							}
 						}
 					}
-					g [e].transform.Find ("Letra").GetComponent<TextMesh> ().text = nombrePokemon [e].ToString ().ToUpper();
+					g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().text = nombrePokemon [pistaLetra].ToString ().ToUpper();
 
 					EstadoJuego.estadoJuego.libres--;
 
-					g [e].GetComponent<Collider2D> ().enabled = false;
+					g [pistaLetra].GetComponent<Collider2D> ().enabled = false;
 
 					for (int i = 0; i < listaLetrasPosibles.Length; i++) {
-						if (nombrePokemon [e].ToString ().ToUpper ().Equals (listaLetrasPosibles [i].text)) {
+						if (nombrePokemon [pistaLetra].ToString ().ToUpper ().Equals (listaLetrasPosibles [i].text)) {
 							listaLetrasPosibles [i].text = string.Empty;
 							break;
 						}
@@ -279,38 +279,38 @@ public class acierta_7gen : MonoBehaviour {
 				}
 				// This sits outside the once-only block because the quitar branch whitens all
 				// slots and this turns the hint back green on the next frame.
-				g [e].transform.Find ("Letra").GetComponent<TextMesh> ().color = new Color (0, 1, 0);
+				g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().color = new Color (0, 1, 0);
 				pistaA = true;
 			}
 		}
 
 		if (EstadoJuego.estadoJuego.oDatos.pistaLetra7Gen2 != -1) {
-			int e = EstadoJuego.estadoJuego.oDatos.pistaLetra7Gen2;
-			if (e < g.Count) {
+			int pistaLetra = EstadoJuego.estadoJuego.oDatos.pistaLetra7Gen2;
+			if (pistaLetra < g.Count) {
 				if (!pistaB) {
-					if (!g [e].transform.Find ("Letra").GetComponent<TextMesh> ().text.Equals (string.Empty)) {
+					if (!g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().text.Equals (string.Empty)) {
 						for (int i = 0; i < listaLetrasPosibles.Length; i++) {
 							if (listaLetrasPosibles [i].text.Equals (string.Empty)) {
-								listaLetrasPosibles [i].text = g [e].transform.Find ("Letra").GetComponent<TextMesh> ().text;
+								listaLetrasPosibles [i].text = g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().text;
 								EstadoJuego.estadoJuego.libres++;
 								break;
 							}
 						}
 					}
-					g [e].transform.Find ("Letra").GetComponent<TextMesh> ().text = nombrePokemon [e].ToString ().ToUpper();
+					g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().text = nombrePokemon [pistaLetra].ToString ().ToUpper();
 
 					EstadoJuego.estadoJuego.libres--;
 
-					g [e].GetComponent<Collider2D> ().enabled = false;
+					g [pistaLetra].GetComponent<Collider2D> ().enabled = false;
 
 					for (int i = 0; i < listaLetrasPosibles.Length; i++) {
-						if (nombrePokemon [e].ToString ().ToUpper ().Equals (listaLetrasPosibles [i].text)) {
+						if (nombrePokemon [pistaLetra].ToString ().ToUpper ().Equals (listaLetrasPosibles [i].text)) {
 							listaLetrasPosibles [i].text = string.Empty;
 							break;
 						}
 					}
 				}
-				g [e].transform.Find ("Letra").GetComponent<TextMesh> ().color = new Color (0, 1, 0);
+				g [pistaLetra].transform.Find ("Letra").GetComponent<TextMesh> ().color = new Color (0, 1, 0);
 				pistaB = true;
 			}
 		}
@@ -349,22 +349,22 @@ public class acierta_7gen : MonoBehaviour {
 		}
 
 		if (EstadoJuego.estadoJuego.libres == 0 && !acertado) {
-			string o = string.Empty;
+			string grupoLetras = string.Empty;
 			for (int i = 0; i < g.Count; i++) {
-				o += g [i].transform.Find ("Letra").GetComponent<TextMesh> ().text;
+				grupoLetras += g [i].transform.Find ("Letra").GetComponent<TextMesh> ().text;
 			}
-			Debug.Log (nombrePokemon+"-"+o);
+			Debug.Log (nombrePokemon+"-"+grupoLetras);
 			// The comparison ignores case because slots hold upper-case letters.
-			if (nombrePokemon.Equals(o,System.StringComparison.InvariantCultureIgnoreCase)) {
+			if (nombrePokemon.Equals(grupoLetras,System.StringComparison.InvariantCultureIgnoreCase)) {
 				Debug.Log ("CORRECTO");
 				//Hacemos correcto
-				GameObject go = new GameObject ();
-				go.AddComponent<AudioSource> ();
-				go.GetComponent<AudioSource> ().clip = audioAcierto;
+				GameObject sonido = new GameObject ();
+				sonido.AddComponent<AudioSource> ();
+				sonido.GetComponent<AudioSource> ().clip = audioAcierto;
 				if (!EstadoJuego.estadoJuego.oDatos.MuteE) {
-					go.GetComponent<AudioSource> ().Play ();
+					sonido.GetComponent<AudioSource> ().Play ();
 				}
-				this.go.Add (go);
+				go.Add (sonido);
 
 				// Coins come from the reward shown: 4 with no wrong tries, down to 1 after three
 				// or more.
@@ -396,13 +396,13 @@ public class acierta_7gen : MonoBehaviour {
 					EstadoJuego.estadoJuego.oDatos.listaItens7Gen = new List<iten>();
 					EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen = -1;
 					EstadoJuego.estadoJuego.oDatos.medalla7Gen++;
-					GameObject gom = new GameObject ();
-					gom.AddComponent<AudioSource> ();
-					gom.GetComponent<AudioSource> ().clip = audioMedalla;
+					GameObject sonido2 = new GameObject ();
+					sonido2.AddComponent<AudioSource> ();
+					sonido2.GetComponent<AudioSource> ().clip = audioMedalla;
 					if (!EstadoJuego.estadoJuego.oDatos.MuteE) {
-						gom.GetComponent<AudioSource> ().Play ();
+						sonido2.GetComponent<AudioSource> ().Play ();
 					}
-					this.go.Add (gom);
+					go.Add (sonido2);
 					medallaAscender.SetTrigger ("Ganar");
 
 
@@ -433,13 +433,13 @@ public class acierta_7gen : MonoBehaviour {
 			} else {
 				Debug.Log ("INCORRECTO");
 				if (!descontado) {
-					GameObject go = new GameObject ();
-					go.AddComponent<AudioSource> ();
-					go.GetComponent<AudioSource> ().clip = audioFallo;
+					GameObject sonido = new GameObject ();
+					sonido.AddComponent<AudioSource> ();
+					sonido.GetComponent<AudioSource> ().clip = audioFallo;
 					if (!EstadoJuego.estadoJuego.oDatos.MuteE) {
-						go.GetComponent<AudioSource> ().Play ();
+						sonido.GetComponent<AudioSource> ().Play ();
 					}
-					this.go.Add (go);
+					go.Add (sonido);
 
 					//lo hacemos incorrecto
 					EstadoJuego.estadoJuego.oDatos.intentos7Gen++;
@@ -464,14 +464,14 @@ public class acierta_7gen : MonoBehaviour {
 	}
 
 	private float porcentajeAcertadas(){
-		int c = 0;
+		int acertadas = 0;
 		for (int i = 0; i < g.Count; i++) {
 			if (g[i].transform.Find("Letra").GetComponent<TextMesh>().text == nombrePokemon.Substring(i,1).ToUpper()) {
-				c ++;
+				acertadas ++;
 			}
 		}
 		// With no slots this is 0/0 in float, which gives NaN.
-		return (float)c/ g.Count;
+		return (float)acertadas/ g.Count;
 	}
 
 	private void setRecompensa(){
@@ -496,16 +496,16 @@ public class acierta_7gen : MonoBehaviour {
 	/// </summary>
 	private bool puedeCompletarse(){
 		nombrePokemon = EN.en.dameNombre (imagenes [EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen], '_');
-		List<string> l = new List<string> ();
+		List<string> copiaLetras = new List<string> ();
 		List<string> letras = EstadoJuego.estadoJuego.oDatos.letras7Gen;
 		for (int i = 0; letras != null && i < letras.Count; i++) {
-			l.Add (letras [i]);
+			copiaLetras.Add (letras [i]);
 		}
 		for (int i = 0; i < nombrePokemon.Length; i++) {
-			if (l.Contains (nombrePokemon.Substring (i, 1).ToUpper ())) {
-				for (int j = 0; j < l.Count; j++) {
-					if (l [j].Equals (nombrePokemon.Substring (i, 1).ToUpper ())){
-						l.RemoveAt (j);
+			if (copiaLetras.Contains (nombrePokemon.Substring (i, 1).ToUpper ())) {
+				for (int j = 0; j < copiaLetras.Count; j++) {
+					if (copiaLetras [j].Equals (nombrePokemon.Substring (i, 1).ToUpper ())){
+						copiaLetras.RemoveAt (j);
 						break;
 					}
 				}

@@ -15,10 +15,10 @@ public class CambiarEscena : MonoBehaviour {
         if (EstadoJuego.estadoJuego.aleatorio ||escena.Equals("aleatorio"))
         {
             EstadoJuego.estadoJuego.siguenteScena = escena;
-            System.Random ui = new System.Random();
+            System.Random random = new System.Random();
             // Next(7) yields 0..6, so nJuego is 1..7 and exactly one of the seven branches below
             // loads a scene.
-            int nJuego = ui.Next(7)+1;
+            int nJuego = random.Next(7)+1;
             Debug.Log(nJuego);
             if (nJuego == 1)
             {

@@ -243,69 +243,69 @@ public class pistaLetra2 : MonoBehaviour {
 			// The index of the active creature picks its name from imagenes, so the order of the
 			// list in Start has to stay in step with the saved pokemonActivo1Gen value. A new list
 			// order would point saved progress at a different name.
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo1Gen],'_');
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo1Gen],'_');
 			// A new System.Random is built on every call. Two calls close together in time can be
 			// seeded alike and give the same sequence.
-			System.Random r=new System.Random();
-			// The first draw can land on any index of the name, from 0 up to n.Length - 1. For a
-			// name of length 7 it picks from 0 to 6.
-			int z=r.Next(0,n.Length);
+			System.Random random=new System.Random();
+			// The first draw can land on any index of the name, from 0 up to nombre.Length - 1. For
+			// a name of length 7 it picks from 0 to 6.
+			int indice=random.Next(0,nombre.Length);
 			// The loop keeps this hint on a different letter from the earlier hint of the same
 			// generation, which damePistaLetra1 reads.
-			while (z==damePistaLetra1()) {
+			while (indice==damePistaLetra1()) {
 				// Redraws come from the whole name, like the first draw. If the name has one letter
 				// and the earlier hint is 0, Next returns 0 every time and the loop never ends.
-				z=r.Next(0,n.Length);
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		} else if (Generacion == 2) {
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen],'_');
-			System.Random r=new System.Random();
-			int z=r.Next(0,n.Length);
-			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length);
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo2Gen],'_');
+			System.Random random=new System.Random();
+			int indice=random.Next(0,nombre.Length);
+			while (indice==damePistaLetra1()) {
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		} else if (Generacion == 3) {
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen],'_');
-			System.Random r=new System.Random();
-			int z=r.Next(0,n.Length);
-			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length);
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo3Gen],'_');
+			System.Random random=new System.Random();
+			int indice=random.Next(0,nombre.Length);
+			while (indice==damePistaLetra1()) {
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		} else if (Generacion == 4) {
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen],'_');
-			System.Random r=new System.Random();
-			int z=r.Next(0,n.Length);
-			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length);
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo4Gen],'_');
+			System.Random random=new System.Random();
+			int indice=random.Next(0,nombre.Length);
+			while (indice==damePistaLetra1()) {
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		} else if (Generacion == 5) {
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen],'_');
-			System.Random r=new System.Random();
-			int z=r.Next(0,n.Length);
-			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length);
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo5Gen],'_');
+			System.Random random=new System.Random();
+			int indice=random.Next(0,nombre.Length);
+			while (indice==damePistaLetra1()) {
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		} else if (Generacion == 6) {
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen],'_');
-			System.Random r=new System.Random();
-			int z=r.Next(0,n.Length);
-			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length);
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo6Gen],'_');
+			System.Random random=new System.Random();
+			int indice=random.Next(0,nombre.Length);
+			while (indice==damePistaLetra1()) {
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		} else if (Generacion == 7) {
-			string n=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen],'_');
-			System.Random r=new System.Random();
-			int z=r.Next(0,n.Length);
-			while (z==damePistaLetra1()) {
-				z=r.Next(0,n.Length);
+			string nombre=EN.en.dameNombre(imagenes[EstadoJuego.estadoJuego.oDatos.pokemonActivo7Gen],'_');
+			System.Random random=new System.Random();
+			int indice=random.Next(0,nombre.Length);
+			while (indice==damePistaLetra1()) {
+				indice=random.Next(0,nombre.Length);
 			}
-			return z;
+			return indice;
 		}
 		return 0;
 	}

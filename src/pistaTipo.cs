@@ -337,7 +337,7 @@ public class pistaTipo : MonoBehaviour {
 				"ç" +
 				"Zapdos" +
 				"ç" +
-				"Zubat"; ;
+				"Zubat";
 
 			// Split yields one entry per name, so the list length is the number of separators plus
 			// one.
