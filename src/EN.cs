@@ -5625,8 +5625,7 @@ public class EN : MonoBehaviour
 
     internal string dameNombreIngles(string name, char separador)
     {
-        string resultado = name.Split(separador)[0];
-        return resultado;
+        return name.Split(separador)[0];
     }
     internal void SetIdioma(string idioma)
     {
